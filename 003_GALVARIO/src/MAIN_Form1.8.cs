@@ -1,0 +1,741 @@
+using System;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace GALVARIO
+{
+	public partial class MAIN_Form1 : Form
+	{
+		/// <summary>
+		/// Copies a view rectangle into the shared value array and the text boxes. The factor is
+		/// dblWert[13] divided by the width. Example: with dblWert[13] at 4 and a width of 0,5, the
+		/// factor is 8.
+		/// </summary>
+		private void BerechneAktuelleKoordinaten(RectangleD raD)
+		{
+			this.kmpZentrum = this.kmpZentrumAusFRechteck(raD);
+			this.dblWert[1] = this.kmpZentrum.Re;
+			this.dblWert[2] = this.kmpZentrum.Im;
+			this.dblWert[3] = raD.Width;
+			this.dblWert[8] = raD.Height;
+			this.dblWert[9] = this.dblWert[13] / this.dblWert[3];
+			this.dblWert[6] = raD.X;
+			this.dblWert[7] = raD.Y;
+			this.txtBKoordinatenMandelbrotZentrumReal.Text = this.DoubleOhneNullen(this.dblWert[1]);
+			this.txtBKoordinatenMandelbrotZentrumImaginaer.Text = this.DoubleOhneNullen(this.dblWert[2]);
+			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(this.dblWert[3]);
+			this.lblKoordinatenMandelbrotHoehe.Text = this.DoubleOhneNullen(this.dblWert[8]);
+			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[9]);
+		}
+
+		private void btnKoordinatenMandelbrotAlles_Click(object sender, EventArgs e)
+		{
+			// A width of zero would make the factor a division by zero, so the start width is used
+			// instead.
+			double num = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)));
+			if (num == 0.0)
+			{
+				num = this.cfStartDX;
+			}
+			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(num);
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)), this.dblWert[10]);
+			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
+			this.Mandelbrot(1);
+		}
+
+		private void btnKoordinatenMandelbrotFaktor_Click(object sender, EventArgs e)
+		{
+			this.dblWert[9] = Math.Abs(Convert.ToSingle(this.NurZiffern(this.txtBKoordinatenMandelbrotFaktor.Text)));
+			// A factor of zero is replaced by 1 because the width is computed as dblWert[13]
+			// divided by the factor.
+			if (this.dblWert[9] == 0.0)
+			{
+				this.dblWert[9] = 1.0;
+			}
+			// The width comes from the factor, the inverse of the calculation in
+			// BerechneAktuelleKoordinaten.
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[13] / this.dblWert[9], this.dblWert[10]);
+			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
+			this.Mandelbrot(1);
+		}
+
+		private void btnKoordinatenMandelbrotFaktor1_Click(object sender, EventArgs e)
+		{
+			this.dblWert[9] = 1.0;
+			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[9]);
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[13] / this.dblWert[9], this.dblWert[10]);
+			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
+			this.Mandelbrot(1);
+		}
+
+		private string NurZiffern(string strS)
+		{
+			string text = "";
+			if (strS == "")
+			{
+				return "0";
+			}
+			bool flag = false;
+			char c = strS[0];
+			for (int i = 0; i < strS.Length; i++)
+			{
+				c = strS[i];
+				if (c.Equals('-'))
+				{
+					if (text == "")
+					{
+						text += c.ToString();
+					}
+				}
+				else if (c.Equals(','))
+				{
+					if (!flag)
+					{
+						flag = true;
+						if (i == 0)
+						{
+							text += '0'.ToString();
+						}
+						if (text == "-")
+						{
+							text += '0'.ToString();
+						}
+						text += c.ToString();
+					}
+				}
+				else if (char.IsDigit(c))
+				{
+					text += c.ToString();
+				}
+			}
+			// A lone sign or a lone comma would not parse, so it becomes "0".
+			if (text == "" || text == "-" || text == ",")
+			{
+				text = "0";
+			}
+			return text;
+		}
+
+		/// <summary>
+		/// Strips trailing zeros after the comma but always keeps one decimal digit. Examples:
+		/// "1,5000" becomes "1,5", "2,000" becomes "2,0". Text without a comma comes back
+		/// unchanged.
+		/// </summary>
+		private string DoubleOhneNullen(double Wert)
+		{
+			string text = string.Format(this.dblFormat, Wert);
+			int num = text.IndexOf(',');
+			if (num < 0)
+			{
+				return text;
+			}
+			// num now marks the length that keeps the comma plus one digit. The loop never
+			// shortens the text below that.
+			num += 2;
+			while (text[text.Length - 1] == '0' && text.Length > num)
+			{
+				text = text.Remove(text.Length - 1);
+			}
+			return text;
+		}
+
+		/// <summary>
+		/// Modus 0 returns to the origin before rendering, and any other value keeps the current
+		/// view. Switching into Julia mode resets the sequence factors to their Julia defaults.
+		/// </summary>
+		private void KoordinatenJuliaUebernehmen(int Modus)
+		{
+			if (!this.chkBtPErzeugungJuliamenge.Checked)
+			{
+				this.chkBtPErzeugungJuliamenge.Checked = true;
+				this.FolgenFaktorReset();
+			}
+			// The view is pushed only if it is not already on the stack. The flag is cleared after
+			// rendering so the next call pushes again.
+			if (!this.okAusschnittImStack)
+			{
+				this.PushAusschnitt();
+			}
+			this.okJuliamenge = true;
+			this.ZeigeStackDaten(0);
+			if (Modus == 0)
+			{
+				this.Ursprung(1);
+			}
+			this.Mandelbrot(1);
+			this.okAusschnittImStack = false;
+		}
+
+		private void btnJuliaUebernehmenUrzentrum_Click(object sender, EventArgs e)
+		{
+			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.KoordinatenJuliaUebernehmen(0);
+		}
+
+		private void btnJuliaUebernehmenAktuell_Click(object sender, EventArgs e)
+		{
+			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.KoordinatenJuliaUebernehmen(1);
+		}
+
+		private void btnJuliaKonstanteRealteilNull_Click(object sender, EventArgs e)
+		{
+			this.dblWert[4] = 0.0;
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+		}
+
+		private void btnJuliaKonstanteRealteilStart_Click(object sender, EventArgs e)
+		{
+			this.dblWert[4] = this.dblWert[25];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+		}
+
+		private void btnJuliaKonstanteImaginaerteilNull_Click(object sender, EventArgs e)
+		{
+			this.dblWert[5] = 0.0;
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+		}
+
+		private void btnJuliaKonstanteImaginaerteilStart_Click(object sender, EventArgs e)
+		{
+			this.dblWert[5] = this.dblWert[26];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+		}
+
+		private void btnJuliaDeltaRealteilNull_Click(object sender, EventArgs e)
+		{
+			this.dblWert[21] = 0.0;
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+		}
+
+		private void btnJuliaDeltaImaginaerteilNull_Click(object sender, EventArgs e)
+		{
+			this.dblWert[22] = 0.0;
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+		}
+
+		private void btnJuliaDeltaRealteilStart_Click(object sender, EventArgs e)
+		{
+			this.dblWert[21] = this.dblWert[27];
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+		}
+
+		private void btnJuliaDeltaImaginaerteilStart_Click(object sender, EventArgs e)
+		{
+			this.dblWert[22] = this.dblWert[28];
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+		}
+
+		private void btnJuliaDeltaRealteilPlus_Click(object sender, EventArgs e)
+		{
+			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+			this.dblWert[4] += this.dblWert[21];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+		}
+
+		private void btnJuliaDeltaRealteilMinus_Click(object sender, EventArgs e)
+		{
+			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+			this.dblWert[4] -= this.dblWert[21];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+		}
+
+		private void btnJuliaDeltaImaginaerteilPlus_Click(object sender, EventArgs e)
+		{
+			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			this.dblWert[5] += this.dblWert[22];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+		}
+
+		private void btnJuliaDeltaImaginaerteilMinus_Click(object sender, EventArgs e)
+		{
+			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			this.dblWert[5] -= this.dblWert[22];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+		}
+
+		private void JuliawerteUebernehmen()
+		{
+			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.dblWert[23] = (double)this.nUDJuliaDeltaRealteilFaktor.Value;
+			this.dblWert[24] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Value;
+			this.intWert[57] = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			this.intWert[58] = (int)this.nUDJuliaBildfolgeBildnummer.Value;
+			this.intWert[59] = (this.chkBJuliaBildfolgeSpeichern.Checked ? 1 : 0);
+		}
+
+		private void JuliawerteUebergeben()
+		{
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			// Each factor is raised to its spinner's minimum before assignment, because
+			// NumericUpDown rejects a Value below Minimum with an exception.
+			if (this.dblWert[23] < (double)this.nUDJuliaDeltaRealteilFaktor.Minimum)
+			{
+				this.dblWert[23] = (double)this.nUDJuliaDeltaRealteilFaktor.Minimum;
+			}
+			if (this.dblWert[24] < (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum)
+			{
+				this.dblWert[24] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum;
+			}
+			this.nUDJuliaDeltaRealteilFaktor.Value = (decimal)this.dblWert[23];
+			this.nUDJuliaDeltaImaginaerteilFaktor.Value = (decimal)this.dblWert[24];
+			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)this.intWert[57];
+			// A picture number below the spinner's minimum restarts at 1.
+			if (this.intWert[58] < (int)this.nUDJuliaBildfolgeBildnummer.Minimum)
+			{
+				this.intWert[58] = 1;
+			}
+			this.nUDJuliaBildfolgeBildnummer.Value = (decimal)this.intWert[58];
+			this.chkBJuliaBildfolgeSpeichern.Checked = this.intWert[59] != 0;
+		}
+
+		private void btnJuliaBildfolgeStart_Click(object sender, EventArgs e)
+		{
+			bool flag = false;
+			string str = "";
+			string text = "";
+			int num = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			int num3 = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			if (!this.chkBtPErzeugungJuliamenge.Checked)
+			{
+				this.chkBtPErzeugungJuliamenge.Checked = true;
+				this.FolgenFaktorReset();
+			}
+			this.JuliawerteUebernehmen();
+			this.JuliawerteUebergeben();
+			this.okJuliamenge = true;
+			this.ZeigeStackDaten(0);
+			if (this.chkBJuliaBildfolgeSpeichern.Checked)
+			{
+				SaveFileDialog saveFileDialog = new SaveFileDialog();
+				saveFileDialog.Title = "Bildfolge speichern";
+				saveFileDialog.FileName = "";
+				saveFileDialog.AddExtension = true;
+				saveFileDialog.DefaultExt = ".tif";
+				saveFileDialog.OverwritePrompt = true;
+				saveFileDialog.Filter = "Bildfolge (*.tif)| *.tif";
+				if (DialogResult.OK == saveFileDialog.ShowDialog())
+				{
+					// Only the file name is used, without its directory or extension. The frames
+					// are therefore written relative to the current working directory.
+					str = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
+					if (str != "")
+					{
+						flag = true;
+					}
+				}
+			}
+			// Stores the starting constant and deltas so the Start buttons can restore them after
+			// the sequence has moved them on.
+			this.dblWert[25] = this.dblWert[4];
+			this.dblWert[26] = this.dblWert[5];
+			this.dblWert[27] = this.dblWert[21];
+			this.dblWert[28] = this.dblWert[22];
+			// Each frame is rendered, then saved, then advanced. The delta is multiplied by its
+			// factor before it is added. Example: delta 0,01 and factor 1,1 move the constant by
+			// 0,011 after the first frame.
+			for (int i = 0; i < num; i++)
+			{
+				this.Mandelbrot(1);
+				if (flag)
+				{
+					// File names are the base name, an underscore and the three-digit picture
+					// number. An "x" is appended until no existing file matches, so no earlier
+					// frame is overwritten.
+					text = str + "_" + this.nUDJuliaBildfolgeBildnummer.Value.ToString().PadLeft(3, '0');
+					while (File.Exists(text + this.strGALVARIOTIFErweiterung))
+					{
+						text += "x";
+					}
+					this.lblJuliaBildfolgeDateiname.Text = text + this.strGALVARIOTIFErweiterung;
+					try
+					{
+						this.bmpGALVARIO.Save(text + this.strGALVARIOTIFErweiterung, ImageFormat.Tiff);
+					}
+					catch
+					{
+						MessageBox.Show("Die Bildfolge kann nicht gespeichert werden!", "Fehler beim Speichern der Bildfolge", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+						// A failed save stops the sequence through the same flag that ends
+						// painting, and further frames are not saved.
+						this.okStopPainting = true;
+						flag = false;
+					}
+				}
+				if (this.okStopPainting)
+				{
+					break;
+				}
+				this.dblWert[21] *= this.dblWert[23];
+				this.dblWert[22] *= this.dblWert[24];
+				this.dblWert[4] += this.dblWert[21];
+				this.dblWert[5] += this.dblWert[22];
+				this.JuliawerteUebergeben();
+				// The picture spinners advance and count down as progress. The original picture
+				// count is restored after the loop.
+				this.nUDJuliaBildfolgeBildnummer.UpButton();
+				num3--;
+				this.nUDJuliaBildfolgeBildzahl.Value = (decimal)num3;
+			}
+			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)num;
+		}
+
+		private void btnJuliaBildfolgeBildzahlReset_Click(object sender, EventArgs e)
+		{
+			this.nUDJuliaBildfolgeBildzahl.Value = new decimal(1);
+		}
+
+		private void btnJuliaBildfolgeBildnummerReset_Click(object sender, EventArgs e)
+		{
+			this.nUDJuliaBildfolgeBildnummer.Value = new decimal(1);
+		}
+
+		/// <summary>
+		/// Angles are entered in degrees and stored in radians, for example 90 becomes pi/2. Sine
+		/// and cosine flags are stored as 1.0 or 0.0.
+		/// </summary>
+		private void UebernehmeQuaternionParameter()
+		{
+			this.CliffQuatA[0] = (double)this.nUDTPQuaternionA0.Value;
+			this.CliffQuatA[1] = (double)this.nUDTPQuaternionA1.Value;
+			this.CliffQuatA[2] = (double)this.nUDTPQuaternionA2.Value;
+			this.CliffQuatA[3] = (double)this.nUDTPQuaternionA3.Value;
+			this.CliffQuatA[4] = (double)this.nUDTPQuaternionFA0.Value;
+			this.CliffQuatA[5] = (double)this.nUDTPQuaternionFA1.Value;
+			this.CliffQuatA[6] = (double)this.nUDTPQuaternionFA2.Value;
+			this.CliffQuatA[7] = (double)this.nUDTPQuaternionFA3.Value;
+			this.CliffQuatA[8] = (double)this.nUDTPQuaternionPhiA0.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatA[9] = (double)this.nUDTPQuaternionPhiA1.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatA[10] = (double)this.nUDTPQuaternionPhiA2.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatA[11] = (double)this.nUDTPQuaternionPhiA3.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatA[12] = (this.chkBTPQuaternionA0Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[13] = (this.chkBTPQuaternionA1Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[14] = (this.chkBTPQuaternionA2Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[15] = (this.chkBTPQuaternionA3Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[16] = (this.chkBTPQuaternionA0Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[17] = (this.chkBTPQuaternionA1Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[18] = (this.chkBTPQuaternionA2Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatA[19] = (this.chkBTPQuaternionA3Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[0] = (double)this.nUDTPQuaternionB0.Value;
+			this.CliffQuatB[1] = (double)this.nUDTPQuaternionB1.Value;
+			this.CliffQuatB[2] = (double)this.nUDTPQuaternionB2.Value;
+			this.CliffQuatB[3] = (double)this.nUDTPQuaternionB3.Value;
+			this.CliffQuatB[4] = (double)this.nUDTPQuaternionFB0.Value;
+			this.CliffQuatB[5] = (double)this.nUDTPQuaternionFB1.Value;
+			this.CliffQuatB[6] = (double)this.nUDTPQuaternionFB2.Value;
+			this.CliffQuatB[7] = (double)this.nUDTPQuaternionFB3.Value;
+			this.CliffQuatB[8] = (double)this.nUDTPQuaternionPhiB0.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatB[9] = (double)this.nUDTPQuaternionPhiB1.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatB[10] = (double)this.nUDTPQuaternionPhiB2.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatB[11] = (double)this.nUDTPQuaternionPhiB3.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatB[12] = (this.chkBTPQuaternionB0Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[13] = (this.chkBTPQuaternionB1Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[14] = (this.chkBTPQuaternionB2Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[15] = (this.chkBTPQuaternionB3Sin.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[16] = (this.chkBTPQuaternionB0Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[17] = (this.chkBTPQuaternionB1Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[18] = (this.chkBTPQuaternionB2Cos.Checked ? 1.0 : 0.0);
+			this.CliffQuatB[19] = (this.chkBTPQuaternionB3Cos.Checked ? 1.0 : 0.0);
+		}
+
+		/// <summary>
+		/// Reverse of UebernehmeQuaternionParameter. Radians go back to degrees, and a flag is on
+		/// for any non-zero value.
+		/// </summary>
+		private void UebergebeQuaternionParameter()
+		{
+			this.nUDTPQuaternionA0.Value = (decimal)this.CliffQuatA[0];
+			this.nUDTPQuaternionA1.Value = (decimal)this.CliffQuatA[1];
+			this.nUDTPQuaternionA2.Value = (decimal)this.CliffQuatA[2];
+			this.nUDTPQuaternionA3.Value = (decimal)this.CliffQuatA[3];
+			this.nUDTPQuaternionFA0.Value = (decimal)this.CliffQuatA[4];
+			this.nUDTPQuaternionFA1.Value = (decimal)this.CliffQuatA[5];
+			this.nUDTPQuaternionFA2.Value = (decimal)this.CliffQuatA[6];
+			this.nUDTPQuaternionFA3.Value = (decimal)this.CliffQuatA[7];
+			this.nUDTPQuaternionPhiA0.Value = (decimal)(this.CliffQuatA[8] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiA1.Value = (decimal)(this.CliffQuatA[9] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiA2.Value = (decimal)(this.CliffQuatA[10] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiA3.Value = (decimal)(this.CliffQuatA[11] * 180.0 / 3.1415926535897931);
+			this.chkBTPQuaternionA0Sin.Checked = (this.CliffQuatA[12] != 0.0);
+			this.chkBTPQuaternionA1Sin.Checked = (this.CliffQuatA[13] != 0.0);
+			this.chkBTPQuaternionA2Sin.Checked = (this.CliffQuatA[14] != 0.0);
+			this.chkBTPQuaternionA3Sin.Checked = (this.CliffQuatA[15] != 0.0);
+			this.chkBTPQuaternionA0Cos.Checked = (this.CliffQuatA[16] != 0.0);
+			this.chkBTPQuaternionA1Cos.Checked = (this.CliffQuatA[17] != 0.0);
+			this.chkBTPQuaternionA2Cos.Checked = (this.CliffQuatA[18] != 0.0);
+			this.chkBTPQuaternionA3Cos.Checked = (this.CliffQuatA[19] != 0.0);
+			this.nUDTPQuaternionB0.Value = (decimal)this.CliffQuatB[0];
+			this.nUDTPQuaternionB1.Value = (decimal)this.CliffQuatB[1];
+			this.nUDTPQuaternionB2.Value = (decimal)this.CliffQuatB[2];
+			this.nUDTPQuaternionB3.Value = (decimal)this.CliffQuatB[3];
+			this.nUDTPQuaternionFB0.Value = (decimal)this.CliffQuatB[4];
+			this.nUDTPQuaternionFB1.Value = (decimal)this.CliffQuatB[5];
+			this.nUDTPQuaternionFB2.Value = (decimal)this.CliffQuatB[6];
+			this.nUDTPQuaternionFB3.Value = (decimal)this.CliffQuatB[7];
+			this.nUDTPQuaternionPhiB0.Value = (decimal)(this.CliffQuatB[8] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiB1.Value = (decimal)(this.CliffQuatB[9] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiB2.Value = (decimal)(this.CliffQuatB[10] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiB3.Value = (decimal)(this.CliffQuatB[11] * 180.0 / 3.1415926535897931);
+			this.chkBTPQuaternionB0Sin.Checked = (this.CliffQuatB[12] != 0.0);
+			this.chkBTPQuaternionB1Sin.Checked = (this.CliffQuatB[13] != 0.0);
+			this.chkBTPQuaternionB2Sin.Checked = (this.CliffQuatB[14] != 0.0);
+			this.chkBTPQuaternionB3Sin.Checked = (this.CliffQuatB[15] != 0.0);
+			this.chkBTPQuaternionB0Cos.Checked = (this.CliffQuatB[16] != 0.0);
+			this.chkBTPQuaternionB1Cos.Checked = (this.CliffQuatB[17] != 0.0);
+			this.chkBTPQuaternionB2Cos.Checked = (this.CliffQuatB[18] != 0.0);
+			this.chkBTPQuaternionB3Cos.Checked = (this.CliffQuatB[19] != 0.0);
+		}
+
+		private void btnTPQuaternionAReset_Click(object sender, EventArgs e)
+		{
+			this.QuaternABReset(1);
+		}
+
+		private void btnTPQuaternionBReset_Click(object sender, EventArgs e)
+		{
+			this.QuaternABReset(2);
+		}
+
+		/// <summary>
+		/// Modus 1 resets only A, Modus 2 resets only B, and 0 resets both.
+		/// </summary>
+		private void QuaternABReset(int Modus)
+		{
+			if (Modus < 2)
+			{
+				this.nUDTPQuaternionA0.Value = new decimal(1);
+				this.nUDTPQuaternionA1.Value = new decimal(0);
+				this.nUDTPQuaternionA2.Value = new decimal(0);
+				this.nUDTPQuaternionA3.Value = new decimal(0);
+				this.nUDTPQuaternionFA0.Value = new decimal(1);
+				this.nUDTPQuaternionFA1.Value = new decimal(1);
+				this.nUDTPQuaternionFA2.Value = new decimal(1);
+				this.nUDTPQuaternionFA3.Value = new decimal(1);
+				this.nUDTPQuaternionPhiA0.Value = new decimal(0);
+				this.nUDTPQuaternionPhiA1.Value = new decimal(0);
+				this.nUDTPQuaternionPhiA2.Value = new decimal(0);
+				this.nUDTPQuaternionPhiA3.Value = new decimal(0);
+				this.chkBTPQuaternionA0Sin.Checked = false;
+				this.chkBTPQuaternionA1Sin.Checked = false;
+				this.chkBTPQuaternionA2Sin.Checked = false;
+				this.chkBTPQuaternionA3Sin.Checked = false;
+				this.chkBTPQuaternionA0Cos.Checked = false;
+				this.chkBTPQuaternionA1Cos.Checked = false;
+				this.chkBTPQuaternionA2Cos.Checked = false;
+				this.chkBTPQuaternionA3Cos.Checked = false;
+			}
+			if (Modus != 1)
+			{
+				this.nUDTPQuaternionB0.Value = new decimal(0);
+				// The default B vector depends on intWert[65]. When it is 2, the 1 sits in the
+				// fourth component instead of the second.
+				this.nUDTPQuaternionB1.Value = ((this.intWert[65] == 2) ? new decimal(0) : new decimal(1));
+				this.nUDTPQuaternionB2.Value = new decimal(0);
+				this.nUDTPQuaternionB3.Value = ((this.intWert[65] == 2) ? new decimal(1) : new decimal(0));
+				this.nUDTPQuaternionFB0.Value = new decimal(1);
+				this.nUDTPQuaternionFB1.Value = new decimal(1);
+				this.nUDTPQuaternionFB2.Value = new decimal(1);
+				this.nUDTPQuaternionFB3.Value = new decimal(1);
+				this.nUDTPQuaternionPhiB0.Value = new decimal(0);
+				this.nUDTPQuaternionPhiB1.Value = new decimal(0);
+				this.nUDTPQuaternionPhiB2.Value = new decimal(0);
+				this.nUDTPQuaternionPhiB3.Value = new decimal(0);
+				this.chkBTPQuaternionB0Sin.Checked = false;
+				this.chkBTPQuaternionB1Sin.Checked = false;
+				this.chkBTPQuaternionB2Sin.Checked = false;
+				this.chkBTPQuaternionB3Sin.Checked = false;
+				this.chkBTPQuaternionB0Cos.Checked = false;
+				this.chkBTPQuaternionB1Cos.Checked = false;
+				this.chkBTPQuaternionB2Cos.Checked = false;
+				this.chkBTPQuaternionB3Cos.Checked = false;
+			}
+		}
+
+		private void nUDTPOptionenAllgemeinIterationen_ValueChanged(object sender, EventArgs e)
+		{
+			// Writing the clamped count back to the spinner fires this handler again. The equality
+			// test stops that second call.
+			if ((int)this.nUDTPOptionenAllgemeinIterationen.Value != this.intWert[27])
+			{
+				// Only the low five bits are used to tell a spinner step from a typed value. A
+				// multiple of 32 is taken as typed. Otherwise bit 8 separates a step down from a
+				// step up. Example: 256 stepped down gives 255, 255 & 31 = 31 with bit 8 set, so
+				// the count halves to 128. Stepped up it gives 257, 257 & 31 = 1, so the count
+				// doubles to 512.
+				int num = (int)this.nUDTPOptionenAllgemeinIterationen.Value & 31;
+				if (num == 0)
+				{
+					this.intWert[27] = (int)this.nUDTPOptionenAllgemeinIterationen.Value;
+				}
+				if ((num & 8) > 0)
+				{
+					this.intWert[27] /= 2;
+				}
+				else
+				{
+					this.intWert[27] *= 2;
+				}
+				// The count is kept within cIteratMin..4096. The ceiling is checked first, so
+				// cIteratMin wins if it is ever the larger.
+				if (this.intWert[27] > 4096)
+				{
+					this.intWert[27] = 4096;
+				}
+				if (this.intWert[27] < this.cIteratMin)
+				{
+					this.intWert[27] = this.cIteratMin;
+				}
+				this.nUDTPOptionenAllgemeinIterationen.Value = (decimal)this.intWert[27];
+			}
+		}
+
+		private void nUDTPOptionenAllgemeinKerngrenze_ValueChanged(object sender, EventArgs e)
+		{
+			// Keeps the core limit at or below the edge limit. Setting the other spinner fires its
+			// own handler, which stores that value too.
+			if (this.nUDTPOptionenAllgemeinKerngrenze.Value > this.nUDTPOptionenAllgemeinRandgrenze.Value)
+			{
+				this.nUDTPOptionenAllgemeinRandgrenze.Value = this.nUDTPOptionenAllgemeinKerngrenze.Value;
+			}
+			this.dblWert[30] = (double)this.nUDTPOptionenAllgemeinKerngrenze.Value;
+		}
+
+		private void nUDTPOptionenAllgemeinRandgrenze_ValueChanged(object sender, EventArgs e)
+		{
+			// Mirror of the core limit rule: the edge limit never drops below the core limit.
+			if (this.nUDTPOptionenAllgemeinRandgrenze.Value < this.nUDTPOptionenAllgemeinKerngrenze.Value)
+			{
+				this.nUDTPOptionenAllgemeinKerngrenze.Value = this.nUDTPOptionenAllgemeinRandgrenze.Value;
+			}
+			this.dblWert[29] = (double)this.nUDTPOptionenAllgemeinRandgrenze.Value;
+		}
+
+		private void nUDTPOptionenAllgemeinFolgenFaktorC_ValueChanged(object sender, EventArgs e)
+		{
+			this.dblWert[15] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorC.Value;
+		}
+
+		private void nUDTPOptionenAllgemeinFolgenFaktorZ0_ValueChanged(object sender, EventArgs e)
+		{
+			this.dblWert[16] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value;
+		}
+
+		private void btnTPOptionenAllgemeinFolgenFaktorReset_Click(object sender, EventArgs e)
+		{
+			this.FolgenFaktorReset();
+		}
+
+		/// <summary>
+		/// For Julia sets the z0 factor defaults to 1, otherwise to 0. The c factor is always 1.
+		/// </summary>
+		private void FolgenFaktorReset()
+		{
+			if (this.chkBtPErzeugungJuliamenge.Checked)
+			{
+				this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = new decimal(1);
+				this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = new decimal(1);
+				return;
+			}
+			this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = new decimal(1);
+			this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = new decimal(0);
+		}
+
+		private void nUDTPOptionenKernFarbstufen_ValueChanged(object sender, EventArgs e)
+		{
+			if ((int)this.nUDTPOptionenKernFarbstufen.Value != this.intWert[29])
+			{
+				int num = (int)this.nUDTPOptionenKernFarbstufen.Value;
+				// Any change doubles or halves the current number of colour steps instead of
+				// taking the entered value. The result stays within 1..4096. Example: 64 stepped
+				// to 65 becomes 128. Writing it back re-enters the handler, but there it matches
+				// and stops.
+				if (num > this.intWert[29])
+				{
+					num = this.intWert[29] * 2;
+				}
+				else if (num < this.intWert[29])
+				{
+					num = this.intWert[29] / 2;
+				}
+				if (num <= 0)
+				{
+					num = 1;
+				}
+				if (num > 4096)
+				{
+					num = 4096;
+				}
+				this.intWert[29] = num;
+				this.nUDTPOptionenKernFarbstufen.Value = (decimal)this.intWert[29];
+			}
+		}
+
+		private void nUDTPOptionenKernStartfarbe_ValueChanged(object sender, EventArgs e)
+		{
+			// The spinner and the track bar update each other. The loop ends because ValueChanged
+			// fires only when the value actually changes.
+			this.KernStartfarbe = (int)this.nUDTPOptionenKernStartfarbe.Value;
+			this.trBTPOptionenKernStartfarbe.Value = this.KernStartfarbe;
+			this.intWert[30] = this.KernStartfarbe;
+		}
+
+		private void trBTPOptionenKernStartfarbe_ValueChanged(object sender, EventArgs e)
+		{
+			this.KernStartfarbe = this.trBTPOptionenKernStartfarbe.Value;
+			this.nUDTPOptionenKernStartfarbe.Value = (decimal)this.KernStartfarbe;
+		}
+
+		private void nUDTPOptionenRandFarbstufen_ValueChanged(object sender, EventArgs e)
+		{
+			if ((int)this.nUDTPOptionenRandFarbstufen.Value != this.intWert[31])
+			{
+				int num = (int)this.nUDTPOptionenRandFarbstufen.Value;
+				// Same doubling and halving rule as for the core colour steps, kept within
+				// 1..4096.
+				if (num > this.intWert[31])
+				{
+					num = this.intWert[31] * 2;
+				}
+				else if (num < this.intWert[31])
+				{
+					num = this.intWert[31] / 2;
+				}
+				if (num <= 0)
+				{
+					num = 1;
+				}
+				if (num > 4096)
+				{
+					num = 4096;
+				}
+				this.intWert[31] = num;
+				this.nUDTPOptionenRandFarbstufen.Value = (decimal)this.intWert[31];
+			}
+		}
+
+		private void nUDTPOptionenRandStartfarbe_ValueChanged(object sender, EventArgs e)
+		{
+			this.RandStartfarbe = (int)this.nUDTPOptionenRandStartfarbe.Value;
+			this.trBTPOptionenRandStartfarbe.Value = this.RandStartfarbe;
+			this.intWert[this.cIteratMin] = this.RandStartfarbe;
+		}
+	}
+}
