@@ -3,7 +3,7 @@ using IxneNix;
 
 namespace MabPlug001
 {
-	[GalvarioPlugin(PluginType.General)]
+	[GalvarioPlugin(PluginType.Galvarioformel)]
 	public class MabPlug001 : IGalvarioPlugin
 	{
 		/* Formel:  f(z) = z ^ p + c */

@@ -27,6 +27,14 @@ namespace GALVARIO
 			}
 		}
 
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			// Under Mono the form, covered all over by its docked panel, gets no Paint of its own,
+			// so the start-up dialog is opened from here as well; the flag keeps it to one call.
+			MAIN_Form1_Paint(this, null);
+		}
+
 		private void MAIN_Form1_KeyDown(object sender, KeyEventArgs e)
 		{
 			switch (e.KeyCode)

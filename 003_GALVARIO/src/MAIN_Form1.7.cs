@@ -515,11 +515,11 @@ namespace GALVARIO
                     {
                         if (bmpGALVARIO == null)
                         {
-                            bmpGALVARIO = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format24bppRgb);
+                            bmpGALVARIO = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
                         }
                         if (bmpGALVARIOGrau == null)
                         {
-                            bmpGALVARIOGrau = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format24bppRgb);
+                            bmpGALVARIOGrau = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
                         }
                         nUDtPNeuBildbreite.Value = Bildbreite;
                         nUDtPNeuBildhoehe.Value = Bildhoehe;
@@ -537,8 +537,8 @@ namespace GALVARIO
                     BilddatenUebergeben();
                     if (!okGALVARIO)
                     {
-                        bmpGALVARIO = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format24bppRgb);
-                        bmpGALVARIOGrau = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format24bppRgb);
+                        bmpGALVARIO = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
+                        bmpGALVARIOGrau = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
                         Graphics Grafik = Graphics.FromImage(bmpGALVARIO);
                         Grafik.Clear(Hintergrundfarbe);
                         Grafik = Graphics.FromImage(bmpGALVARIOGrau);
@@ -593,13 +593,13 @@ namespace GALVARIO
             strGALVARIOPfad = System.IO.Path.GetDirectoryName(Datei);
             strWert[5] = strGALVARIOPfad;
 
-            strMBBild = strGALVARIOPfad + "\\" + strMBBild;
+            strMBBild = strGALVARIOPfad + "/" + strMBBild;
             strGALVARIODatei = strMBBild;
-            strMBBildJPG = strGALVARIOPfad + "\\" + strMBBildJPG;
-            strMBGrauBild = strGALVARIOPfad + "\\" + strMBGrauBild;
+            strMBBildJPG = strGALVARIOPfad + "/" + strMBBildJPG;
+            strMBGrauBild = strGALVARIOPfad + "/" + strMBGrauBild;
             strGALVARIOGrauDatei = strMBGrauBild;
-            strMBGrauBildJPG = strGALVARIOPfad + "\\" + strMBGrauBildJPG;
-            strMBDatenBild = strGALVARIOPfad + "\\" + strMBDatenBild;
+            strMBGrauBildJPG = strGALVARIOPfad + "/" + strMBGrauBildJPG;
+            strMBDatenBild = strGALVARIOPfad + "/" + strMBDatenBild;
             strGALVARIODatenDatei = strMBDatenBild;
 
             if (!OkDaten)
@@ -612,7 +612,7 @@ namespace GALVARIO
                 {
                     try
                     {
-                        bmpGALVARIO = (Bitmap)Image.FromFile(lName);
+                        bmpGALVARIO = new Bitmap(Image.FromFile(lName));
                         n |= 0x1;
                     }
                     catch
@@ -626,7 +626,7 @@ namespace GALVARIO
                 {
                     try
                     {
-                        bmpGALVARIOGrau = (Bitmap)Image.FromFile(lNameGrau);
+                        bmpGALVARIOGrau = new Bitmap(Image.FromFile(lNameGrau));
                         n |= 0x2;
                     }
                     catch

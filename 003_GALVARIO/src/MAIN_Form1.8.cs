@@ -38,7 +38,7 @@ namespace GALVARIO
 			double num = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)));
 			if (num == 0.0)
 			{
-				num = this.cfStartDX;
+				num = cfStartDX;
 			}
 			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(num);
 			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)), this.dblWert[10]);
@@ -585,7 +585,7 @@ namespace GALVARIO
 				{
 					this.intWert[27] = (int)this.nUDTPOptionenAllgemeinIterationen.Value;
 				}
-				if ((num & 8) > 0)
+				else if ((num & 8) > 0)
 				{
 					this.intWert[27] /= 2;
 				}
@@ -599,9 +599,9 @@ namespace GALVARIO
 				{
 					this.intWert[27] = 4096;
 				}
-				if (this.intWert[27] < this.cIteratMin)
+				if (this.intWert[27] < cIteratMin)
 				{
-					this.intWert[27] = this.cIteratMin;
+					this.intWert[27] = cIteratMin;
 				}
 				this.nUDTPOptionenAllgemeinIterationen.Value = (decimal)this.intWert[27];
 			}
@@ -735,7 +735,7 @@ namespace GALVARIO
 		{
 			this.RandStartfarbe = (int)this.nUDTPOptionenRandStartfarbe.Value;
 			this.trBTPOptionenRandStartfarbe.Value = this.RandStartfarbe;
-			this.intWert[this.cIteratMin] = this.RandStartfarbe;
+			this.intWert[cIteratMin] = this.RandStartfarbe;
 		}
 	}
 }

@@ -426,7 +426,7 @@ namespace GALVARIO
                 if (Finfo.Extension.Equals(".dll"))
                 {
                     newPlugin = new Plugin(s1);
-                    if (newPlugin.Type == IxneNix.PluginType.Formel)
+                    if (newPlugin.Type == IxneNix.PluginType.Galvarioformel)
                     {
                         // FormelNr is the plugin's position in this list.
                         newPlugin.FormelNr = cmbBPlugin.Items.Count;
@@ -915,9 +915,8 @@ namespace GALVARIO
             okMandelbrotInAusführung = true;
             MandelbrotInAusführung();
             okGALVARIOChanged = true;
-            int Z = 0; bool okRand = false;
+            int Z = 0;
             System.Drawing.Color temp = Hintergrundfarbe;
-            int SWA = 0;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             // Each run gets a new number. If a newer run starts during DoEvents, the number no
             // longer matches GlobalRecursionCount and this older loop stops.
@@ -929,44 +928,7 @@ namespace GALVARIO
                 for (int y = 0; y < Bildhoehe; y++)
                 {
                     Z = Decode15BitColorToInt(bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
-                    if (Z >= 4096) { okRand = true; } else { okRand = false; }
-                    Z = Z % 4096;
-                    if (okRand)
-                    {
-                        if (okErzeugeKern)
-                        {
-                            // Index = start + Z*intWert[29]/4096, kept within 0..4095. Example:
-                            // start 0, Z 2048 and intWert[29] 4096 give 2048.
-                            SWA = ((KernStartfarbe +
-                                (int)(((double)(Z) * intWert[29]) / 4096.0) % 4096) % 4096);
-                            temp = System.Drawing.Color.FromArgb(KernFarben[SWA]);
-                        }
-                        else
-                        {
-                            temp = Hintergrundfarbe;
-                        }
-                        if (intWert[66] != 0)
-                        {
-                            temp = ColorInvertieren(temp);
-                        }
-                    }
-                    else
-                    {
-                        if (okErzeugeRand)
-                        {
-                            SWA = ((RandStartfarbe +
-                                (int)(((double)(Z) * intWert[31]) / 4096.0) % 4096) % 4096);
-                            temp = System.Drawing.Color.FromArgb(RandFarben[SWA]);
-                        }
-                        else
-                        {
-                            temp = Hintergrundfarbe;
-                        }
-                        if (intWert[67] != 0)
-                        {
-                            temp = ColorInvertieren(temp);
-                        }
-                    }
+                    temp = FarbeAusStufe(Z);
                     bmpGALVARIO.SetPixel(x, y, temp);
                 }
                 // Repaint and stop checks run only every 10 columns to limit redraw cost.
@@ -990,6 +952,55 @@ namespace GALVARIO
             ZeigeStackDaten(0);
             System.TimeSpan span = System.DateTime.Now - start;
             ZeigeZeitintervall(span);
+        }
+
+        /// <summary>
+        /// Colour of colour step Z: 4096 and more is a core step, below a rim step.
+        /// </summary>
+        System.Drawing.Color FarbeAusStufe(int Z)
+        {
+            bool okRand = false;
+            int SWA = 0;
+            System.Drawing.Color temp;
+            if (Z >= 4096) { okRand = true; } else { okRand = false; }
+            Z = Z % 4096;
+            if (okRand)
+            {
+                if (okErzeugeKern)
+                {
+                    // Index = start + Z*intWert[29]/4096, kept within 0..4095. Example:
+                    // start 0, Z 2048 and intWert[29] 4096 give 2048.
+                    SWA = ((KernStartfarbe +
+                        (int)(((double)(Z) * intWert[29]) / 4096.0) % 4096) % 4096);
+                    temp = System.Drawing.Color.FromArgb(KernFarben[SWA]);
+                }
+                else
+                {
+                    temp = Hintergrundfarbe;
+                }
+                if (intWert[66] != 0)
+                {
+                    temp = ColorInvertieren(temp);
+                }
+            }
+            else
+            {
+                if (okErzeugeRand)
+                {
+                    SWA = ((RandStartfarbe +
+                        (int)(((double)(Z) * intWert[31]) / 4096.0) % 4096) % 4096);
+                    temp = System.Drawing.Color.FromArgb(RandFarben[SWA]);
+                }
+                else
+                {
+                    temp = Hintergrundfarbe;
+                }
+                if (intWert[67] != 0)
+                {
+                    temp = ColorInvertieren(temp);
+                }
+            }
+            return temp;
         }
 
         /// <summary>

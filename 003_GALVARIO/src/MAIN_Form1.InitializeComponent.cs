@@ -414,7 +414,7 @@ this.tabPageVerlauf.TabIndex = 3;
 			this.trBTPVerlaufUeberGruen.TabIndex = 85;
 			this.trBTPVerlaufUeberGruen.TickStyle = System.Windows.Forms.TickStyle.None;
 			this.toolTipM.SetToolTip(this.trBTPVerlaufUeberGruen, "grün");
-			this.trBTPVerlaufUeberGruen.Scroll += new System.EventHandler(this.trBTPVerlaufUeberGruen_Scroll);
+			this.trBTPVerlaufUeberGruen.ValueChanged += new System.EventHandler(this.trBTPVerlaufUeberGruen_Scroll);
 			// 
 			// trBTPVerlaufUeberRot
 			// 

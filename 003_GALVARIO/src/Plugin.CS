@@ -38,7 +38,7 @@ namespace GALVARIO
 		{
 			switch (T)
 			{
-				case PluginType.Formel: return typeof(IGalvarioPlugin);
+				case PluginType.Galvarioformel: return typeof(IGalvarioPlugin);
 				default: return typeof(IPlugin);			// Typ nicht gefunden
 			}
 		}
@@ -46,7 +46,7 @@ namespace GALVARIO
 		{
 			switch (T)
 			{
-				case PluginType.Formel: return "Galvarioformel";
+				case PluginType.Galvarioformel: return "Galvarioformel";
 				default: return "Unknown";
 			}
 		}
@@ -54,7 +54,7 @@ namespace GALVARIO
 		{
 			switch (T)
 			{
-				case PluginType.Formel: return 'F';
+				case PluginType.Galvarioformel: return 'F';
 				default: return '?';
 			}
 		}
