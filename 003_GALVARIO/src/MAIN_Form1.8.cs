@@ -335,12 +335,13 @@ namespace GALVARIO
 				saveFileDialog.Filter = "Bildfolge (*.tif)| *.tif";
 				if (DialogResult.OK == saveFileDialog.ShowDialog())
 				{
-					// Only the file name is used, without its directory or extension. The frames
-					// are therefore written relative to the current working directory.
+					// The frames are written into the chosen folder under the name without its
+					// extension.
 					str = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
 					if (str != "")
 					{
 						flag = true;
+						str = Path.GetDirectoryName(saveFileDialog.FileName) + "/" + str;
 					}
 				}
 			}
