@@ -37,11 +37,23 @@ namespace GALVARIO.Tests
 		}
 		static Programm Aktuell;
 
+		// Alle Programmstarts laufen nacheinander auf einem einzigen STA-Thread: Monos Dateidialog
+		// hängt, wenn er auf einem zweiten Oberflächenthread geöffnet wird.
+		static readonly System.Collections.Concurrent.BlockingCollection<Action> Auftraege = new System.Collections.Concurrent.BlockingCollection<Action>();
+		static Thread Oberflaeche;
+
 		public static Programm Starte(Action<Programm> Szenario, bool Einverstanden = true)
 		{
 			Programm p = new Programm { Einverstanden = Einverstanden };
 			Aktuell = p;
-			Thread Faden = new Thread(() =>
+			if (Oberflaeche == null)
+			{
+				Oberflaeche = new Thread(() => { foreach (Action a in Auftraege.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+				Oberflaeche.SetApartmentState(ApartmentState.STA);
+				Oberflaeche.Start();
+			}
+			ManualResetEvent Fertig = new ManualResetEvent(false);
+			Auftraege.Add(() =>
 			{
 				try
 				{
@@ -66,12 +78,13 @@ namespace GALVARIO.Tests
 					Takt.Start();
 					typeof(MAIN_Form1).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
 					Takt.Stop();
+					Takt.Dispose();
 				}
 				catch (Exception ex) { p.Fehler = ex; }
+				Fertig.Set();
 			});
-			Faden.SetApartmentState(ApartmentState.STA);
-			Faden.Start();
-			Assert.True(Faden.Join(TimeSpan.FromMinutes(3)), "GALVARIO hat sich nicht beendet.");
+			if (!Fertig.WaitOne(TimeSpan.FromMinutes(2)))
+				Assert.Fail("GALVARIO hat sich nicht beendet; offen: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'")));
 			if (p.Fehler != null)
 				throw new Exception("Fehler im Programm: " + p.Fehler, p.Fehler);
 			return p;
@@ -136,9 +149,14 @@ namespace GALVARIO.Tests
 		public double[] dblWert { get { return Wert<double[]>("dblWert"); } }
 		public int[] intWert { get { return Wert<int[]>("intWert"); } }
 
+		/// <summary>Wählt die Karteikarte des Knopfes, wie ein Benutzer, und klickt ihn.</summary>
 		public void Klicke(string Knopf)
 		{
-			Wert<Button>(Knopf).PerformClick();
+			Button b = Wert<Button>(Knopf);
+			for (Control c = b.Parent; c != null; c = c.Parent)
+				if (c is TabPage)
+					((TabControl)c.Parent).SelectedTab = (TabPage)c;
+			b.PerformClick();
 		}
 
 		public void Zahl(string Feld, decimal Wert)
