@@ -93,7 +93,6 @@ namespace GALVARIO
 			raBild        = new System.Drawing.Rectangle(0, 0, Bildbreite, Bildhoehe);
 			picBild.Size  = raBild.Size;
 			raDAusschnitt = FRechteckAusFZentrum(dblWert[1], dblWert[2], dblWert[3], dblWert[10]);
-			BerechneAktuelleKoordinaten(raDAusschnitt);
 			ZeigeAusschnittdaten(1);
 			return true;
 		}

@@ -218,8 +218,11 @@ namespace GALVARIO
 				if (dblWert[29] < 2)
 					dblWert[29] = 2;
 				
+				// The core limit's handler may raise the edge limit and its slot, so the stored edge
+				// limit is read first.
+				decimal Randgrenze = (decimal)dblWert[29];
 				nUDTPOptionenAllgemeinKerngrenze.Value  = (decimal)dblWert[30];
-				nUDTPOptionenAllgemeinRandgrenze.Value  = (decimal)dblWert[29];
+				nUDTPOptionenAllgemeinRandgrenze.Value  = Randgrenze;
 				
 				nUDTPOptionenKernFarbstufen.Value       = intWert[29];
 				nUDTPOptionenKernStartfarbe.Value       = intWert[30];
@@ -240,13 +243,15 @@ namespace GALVARIO
 				chkBtPErzeugungKernfarbeInvert.Checked  = intWert[66] != 0;
 				chkBtPErzeugungJuliamenge.Checked    = intWert[42] != 0;
 				// The integer exponent slot is raised to the control's minimum before it is
-				// assigned. A positive double in slot 31 then overrides it. BilddatenUebernehmen
-				// always writes 0 into slot 43, so its own saves rely on slot 31.
+				// assigned. A positive double in slot 31, read before the control's handler
+				// overwrites it, then overrides it. BilddatenUebernehmen always writes 0 into slot
+				// 43, so its own saves rely on slot 31.
+				double Exponent = dblWert[31];
 				if (intWert[43] < nUDErzeugungExponent.Minimum)
 					intWert[43] = (int)nUDErzeugungExponent.Minimum;
 				nUDErzeugungExponent.Value = intWert[43];
-				if (dblWert[31] > 0)
-					nUDErzeugungExponent.Value = (decimal)dblWert[31];
+				if (Exponent > 0)
+					nUDErzeugungExponent.Value = (decimal)Exponent;
 			}
 			catch	{ fehlerstelle += "Erzeugung\r\n"; }
 

@@ -249,7 +249,7 @@ namespace GALVARIO
       private bool okInnerhalbRubberBand;         // Flag, ob man im gelben Rechteck noch innerhalb des Rechteck ist.
       private bool okSchiebeRubberBand;           // Flag, ob die Maus den Rand des Bildes berührt.
       private bool okRechterRandRubberBand;       // Flag, ob der rechte Rand des Bildes berührt wird.
-      private bool okSpeichernachfrage;  // Flag, ob SpeichernNachfrage vor Erzeugung gestellt werden soll.
+      private bool okSpeichernachfrage = true;  // Flag, ob SpeichernNachfrage vor Erzeugung gestellt werden soll.
       private bool okSeitenansicht;               // Flag, ob Seitenansicht des gezeichneten Fraktal angezeigt wird.
       private Rectangle raSchiebung;              // Verschiebung.
       /// <summary>

@@ -71,6 +71,7 @@ namespace GALVARIO.Tests
 							{
 								try { Szenario(p); }
 								catch (Exception ex) { p.Fehler = ex; }
+								p.Antwort = DialogResult.No;
 								p.Form.Close();
 							}));
 						}
