@@ -40,6 +40,7 @@ namespace GALVARIO
 				bmpGALVARIOGrau = NeueBitmap();
 			}
 			StBMeldung.Text = "Berechnung";
+			ZeigeAusschnittdaten(1);
 			okMandelbrotInAusführung = true;
 			MandelbrotInAusführung();
 			this.Cursor = Cursors.WaitCursor;
@@ -69,7 +70,6 @@ namespace GALVARIO
 			okGALVARIOChanged = true;
 			MandelbrotInAusführung();
 			StBMeldung.Text = okStopPainting ? "Stop" : "Fertig";
-			ZeigeAusschnittdaten(1);
 			ZeigeZeitintervall(DateTime.Now - start);
 			picBild.Invalidate();
 		}
@@ -164,18 +164,18 @@ namespace GALVARIO
 		}
 
 		/// <summary>
-		/// Während einer Berechnung oder in der Seitenansicht sind alle Befehle außer Stop gesperrt.
+		/// Während einer Berechnung oder in der Seitenansicht sind die Befehle der Menüs Datei und
+		/// Bearbeiten und der Symbolleiste gesperrt; Stop und die Ansichten bleiben bedienbar.
 		/// </summary>
 		private void MandelbrotInAusführung()
 		{
 			bool frei = !okMandelbrotInAusführung && !okSeitenansicht;
 			foreach (ToolStripItem Item in tStSymbolleiste.Items)
+				Item.Enabled = frei || Item == SLStop || Item == SLBild || Item == SLFarbstufen || Item == SLFadenkreuz;
+			foreach (ToolStripItem Item in HMenuDatei.DropDownItems)
 				Item.Enabled = frei;
-			foreach (ToolStripMenuItem Menue in mnuHauptMenue.Items)
-				foreach (ToolStripItem Item in Menue.DropDownItems)
-					Item.Enabled = frei;
-			SLStop.Enabled = true;
-			HMenuBearbeitenStop.Enabled = true;
+			foreach (ToolStripItem Item in HMenuBearbeiten.DropDownItems)
+				Item.Enabled = frei || Item == HMenuBearbeitenStop;
 			SLSpeichern.Enabled = frei && okGALVARIOChanged;
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -30,9 +31,13 @@ namespace GALVARIO.Tests
 		/// <summary>Wird bei jedem Zeitgebertakt aufgerufen, auch während einer Berechnung.</summary>
 		public Action BeiTakt;
 		Exception Fehler;
+		readonly HashSet<Form> Gesehen = new HashSet<Form>();
 
 		static Programm()
 		{
+			// Monos Dateidialog ohne Startordner öffnet den zuletzt benutzten Ordner oder, wenn es
+			// ihn nicht mehr gibt, den Schreibtisch; ohne diesen bleibt er stehen.
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 			Application.ThreadException += (s, e) => { if (Aktuell != null) Aktuell.Fehler = e.Exception; };
 		}
 		static Programm Aktuell;
@@ -94,7 +99,7 @@ namespace GALVARIO.Tests
 		/// <summary>Bedient einen offenen Dialog; true, wenn einer offen war.</summary>
 		bool BedieneDialoge()
 		{
-			foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+			foreach (Form f in Application.OpenForms.Cast<Form>().Reverse())		// der oberste zuerst
 			{
 				if (f is dlgBoxAbout)
 				{
@@ -115,6 +120,9 @@ namespace GALVARIO.Tests
 				}
 				if (Typ == "DialogForm")
 				{
+					// Erst im nächsten Takt bedienen: Mono meldet beim Öffnen des Dialogs noch einen
+					// fehlenden Ordner.
+					if (Gesehen.Add(f)) return true;
 					FileDialog Dialog = (FileDialog)f.GetType().GetField("owner", Alle | BindingFlags.DeclaredOnly).GetValue(f);
 					Button Knopf = (Button)typeof(FileDialog).GetField(Dateien.Count > 0 ? "openSaveButton" : "cancelButton", Alle).GetValue(Dialog);
 					if (Dateien.Count > 0)
