@@ -90,7 +90,8 @@ namespace GALVARIO.Tests
 				Fertig.Set();
 			});
 			if (!Fertig.WaitOne(TimeSpan.FromMinutes(2)))
-				Assert.Fail("GALVARIO hat sich nicht beendet; offen: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'")));
+				Assert.Fail("GALVARIO hat sich nicht beendet; offen: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'"))
+					+ "; Meldungen: " + string.Join(" | ", p.Meldungen) + "; Fehler: " + p.Fehler);
 			if (p.Fehler != null)
 				throw new Exception("Fehler im Programm: " + p.Fehler, p.Fehler);
 			return p;
