@@ -34,6 +34,10 @@ namespace GALVARIO.Tests
 				Assert.Equal("Fertig", s.Wert<ToolStripStatusLabel>("StBMeldung").Text);
 				Assert.Equal(new Size(300, 200), s.Wert<Bitmap>("bmpGALVARIO").Size);
 				Assert.Equal(new int[] { 300, 200 }, new[] { s.intWert[54], s.intWert[55] });
+				// Ohne Randfarben bekommt der Rand die Hintergrundfarbe.
+				s.Wert<CheckBox>("chkBtPErzeugungInklRand").Checked = false;
+				s.Symbol(5);
+				Assert.Equal(Color.Red.ToArgb(), s.Wert<Bitmap>("bmpGALVARIO").GetPixel(0, 0).ToArgb());
 			});
 		}
 
