@@ -46,13 +46,18 @@ namespace GALVARIO
 			this.Cursor = Cursors.WaitCursor;
 			SLFortschritt.Maximum = Bildbreite;
 			double[] W = new double[6];
+			// Die Quaternionterme hängen nur von der Spalte (A) bzw. der Zeile (B) ab.
+			double[][] B = new double[Bildhoehe][];
+			for (int y = 0; y < Bildhoehe; y++)
+				B[y] = QuaternTerm(CliffQuatB, y, Bildhoehe);
 			for (int x = 0; x < Bildbreite; x++)
 			{
 				double Re = raDAusschnitt.X + x * raDAusschnitt.Width / Bildbreite;
+				double[] A = QuaternTerm(CliffQuatA, x, Bildbreite);
 				for (int y = 0; y < Bildhoehe; y++)
 				{
 					double Im = raDAusschnitt.Y + y * raDAusschnitt.Height / Bildhoehe;
-					int Z = Farbstufe(x, y, Re, Im, plugin, W);
+					int Z = Farbstufe(A, B[y], Re, Im, plugin, W);
 					bmpGALVARIOGrau.SetPixel(x, y, EncodeIntTo15BitColor(Z));
 					bmpGALVARIO.SetPixel(x, y, FarbeAusStufe(Z));
 				}
@@ -80,7 +85,7 @@ namespace GALVARIO
 		/// der Punkt zum Kern: Stufe 4096 + |z| / Kerngrenze * 4096. Sonst ist er Rand: Stufe aus
 		/// der Zahl der Iterationen. Beides auf 0..4095 begrenzt.
 		/// </summary>
-		private int Farbstufe(int x, int y, double Re, double Im, Plugin plugin, double[] W)
+		private int Farbstufe(double[] A, double[] B, double Re, double Im, Plugin plugin, double[] W)
 		{
 			int Iterationen = intWert[27];
 			double Randgrenze = dblWert[29], Kerngrenze = dblWert[30], p = dblWert[31];
@@ -94,7 +99,6 @@ namespace GALVARIO
 			{
 				// Pixel in vier Dimensionen: Breitenterm A mal Realteil plus Höhenterm B mal
 				// Imaginärteil; die Julia-Konstante wird ebenso abgebildet.
-				double[] A = QuaternTerm(CliffQuatA, x, Bildbreite), B = QuaternTerm(CliffQuatB, y, Bildhoehe);
 				double[] P = QuaternPunkt(A, B, Re, Im);
 				double[] C = okJuliamenge ? QuaternPunkt(A, B, dblWert[4], dblWert[5]) : P;
 				q = FaktorZ0 * new Quaternion(P[0], P[1], P[2], P[3]);
