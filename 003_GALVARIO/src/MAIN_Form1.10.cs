@@ -26,6 +26,7 @@ namespace GALVARIO
 			nUDtPNeuBildhoehe.Value  = Bildhoehe;
 			bmpGALVARIO              = NeueBitmap();
 			bmpGALVARIOGrau          = NeueBitmap();
+			ZeigeSpeicherbedarf();
 		}
 
 		/// <summary>

@@ -507,7 +507,7 @@ namespace GALVARIO
                 {
                     okGALVARIO = true;
                     okOk = DatenAusBildDateiUebernehmen(bmpGALVARIO);
-                    if (!okOk)
+                    if (!okOk && ((HilfeMBInhalt & 2) != 0))
                     {
                         okOk = DatenAusBildDateiUebernehmen(bmpGALVARIOGrau);
                     }
@@ -530,6 +530,8 @@ namespace GALVARIO
                 if ((!okOk) && okGALVARIO)
                 {
                     MessageBox.Show("Diese Datei hat keine\r\nGALVARIO-Kennung !", "GALVARIO-Dateifehler", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    bmpGALVARIO = NeueBitmap();
+                    bmpGALVARIOGrau = NeueBitmap();
                 }
                 if (((HilfeMBInhalt & 4) != 0))
                 {

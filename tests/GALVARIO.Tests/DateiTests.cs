@@ -128,21 +128,27 @@ namespace GALVARIO.Tests
 		}
 
 		[Fact]
-		public void FremdesBildHatKeineKennung()
+		public void FremdesBildNachGALVARIOBildHatKeineKennungUndStartRechnetDasGanzeBild()
 		{
 			string Datei = Path.Combine(Ordner, "fremd.tif");
-			using (Bitmap Fremd = new Bitmap(100, 100))
+			using (Bitmap Fremd = new Bitmap(300, 200))
 			{
 				using (Graphics g = Graphics.FromImage(Fremd)) g.Clear(Color.Orange);
 				Fremd.Save(Datei, ImageFormat.Tiff);
 			}
-			Programm p = Programm.Starte(s =>
+			Programm.Starte(s =>
 			{
-				s.Setze("strGALVARIOPfad", Ordner);
+				BerechnenUndSpeichern(s, "bild");
+				s.Dateien.Enqueue(Path.Combine(Ordner, "bild.tif"));
+				Menue(s, "HMenuDateiOeffnen");
 				s.Dateien.Enqueue(Datei);
 				Menue(s, "HMenuDateiOeffnen");
+				Assert.Contains("Diese Datei hat keine\r\nGALVARIO-Kennung !", s.Meldungen);
+				s.Symbol(5);		// Start
+				Assert.Equal(new Size(125, 100), s.Wert<Bitmap>("bmpGALVARIO").Size);
+				Assert.Equal(16, s.Stufe(0, 0));
+				Assert.True(s.Wert<ToolStrip>("tStSymbolleiste").Items[5].Enabled);
 			});
-			Assert.Contains("Diese Datei hat keine\r\nGALVARIO-Kennung !", p.Meldungen);
 		}
 
 		[Fact]
