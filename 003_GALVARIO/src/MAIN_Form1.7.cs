@@ -539,13 +539,8 @@ namespace GALVARIO
                     BilddatenUebergeben();
                     if (!okGALVARIO)
                     {
-                        bmpGALVARIO = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
-                        bmpGALVARIOGrau = new Bitmap(Bildbreite, Bildhoehe, PixelFormat.Format32bppRgb);
-                        Graphics Grafik = Graphics.FromImage(bmpGALVARIO);
-                        Grafik.Clear(Hintergrundfarbe);
-                        Grafik = Graphics.FromImage(bmpGALVARIOGrau);
-                        Grafik.Clear(Hintergrundfarbe);
-                        Grafik.Dispose();
+                        bmpGALVARIO = NeueBitmap();
+                        bmpGALVARIOGrau = NeueBitmap();
                     }
                     NeuerAusschnitt(1);
                     HauptFormText();
