@@ -537,7 +537,7 @@ namespace GALVARIO
                 {
                     StBZeit.Text = "Datendatei geladen";
                     BilddatenUebergeben();
-                    if (!okGALVARIO)
+                    if (!okOk)
                     {
                         bmpGALVARIO = NeueBitmap();
                         bmpGALVARIOGrau = NeueBitmap();
