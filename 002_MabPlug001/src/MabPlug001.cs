@@ -148,7 +148,7 @@ namespace MabPlug001
 		
 		public static Komplex operator ^(Komplex C, double p)
 		{
-			if (p == 0.0) return new Komplex(0.0, 0.0);
+			if (p == 0.0) return new Komplex(1.0, 0.0);
 			if (p == 1.0) return C;
 			// This is the polar form |z|^p at angle p*arg(z); for z = i and p = 2 that is 1 at
 			// angle pi, giving -1.
