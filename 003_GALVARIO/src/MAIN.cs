@@ -199,14 +199,14 @@ namespace GALVARIO
 		public Komplex Sin()
 		{
 			return new Komplex(
-					0.5 * Math.Sin(Re) * Math.Cosh(Im),
-					0.5 * Math.Cos(Re) * Math.Sinh(Im));
+					Math.Sin(Re) * Math.Cosh(Im),
+					Math.Cos(Re) * Math.Sinh(Im));
 		}
 		public Komplex Cos()
 		{
 			return new Komplex(
-					 0.5 * Math.Cos(Re) * Math.Cosh(Im),
-					-0.5 * Math.Sin(Re) * Math.Sinh(Im));
+					Math.Cos(Re) * Math.Cosh(Im),
+					-Math.Sin(Re) * Math.Sinh(Im));
 		}
 		public Komplex Sinh()
 		{

@@ -232,6 +232,7 @@ namespace GALVARIO
 				
 				nUDTPOptionenAllgemeinFolgenFaktorC.Value  = (decimal)dblWert[15];
 				nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = (decimal)dblWert[16];
+				nUDTPOptionenAllgemeinBildfaktor.Value     = (decimal)dblWert[20];
 			}
 			catch	{ fehlerstelle += "Optionen\r\n"; }
 
@@ -427,7 +428,7 @@ namespace GALVARIO
 		{
 			// The save prompt appears only when something has changed since the last save.
 			if (okGALVARIOChanged)
-				GALVARIOAenderungSpeichern();	// Fragt, ob gespeichert werden soll
+				if (GALVARIOAenderungSpeichern() == DialogResult.Cancel) return;	// Fragt, ob gespeichert werden soll
 			Application.Exit();
 		}
 		private void HMenuBearbeitenNeu_Click(object sender, EventArgs e)

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.IO;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace GALVARIO
@@ -488,7 +489,7 @@ namespace GALVARIO
         {
             if (okGALVARIOChanged)
             {
-                GALVARIOAenderungSpeichern();
+                if (GALVARIOAenderungSpeichern() == DialogResult.Cancel) return false;
             }
             okGALVARIOChanged = false;
             bool okOk = false;
@@ -638,8 +639,8 @@ namespace GALVARIO
             {
                 try
                 {
-                    DatendateiLaden(strMBDatenBild);
-                    n |= 0x4;
+                    if (DatendateiLaden(strMBDatenBild))
+                        n |= 0x4;
                 }
                 catch
                 {
@@ -655,11 +656,11 @@ namespace GALVARIO
         private bool DatendateiLaden(string Datei)
         {
             bool okOk = false;
-            Stream Strom;
+            Stream Strom = null;
             try
             {
-                Strom = File.Open(Datei, FileMode.Open, FileAccess.ReadWrite);
-                BinaryFormatter binOut = new BinaryFormatter();
+                Strom = File.Open(Datei, FileMode.Open, FileAccess.Read);
+                BinaryFormatter binOut = new BinaryFormatter { Binder = new NurFelder() };
                 string[] strHilfe = (string[])binOut.Deserialize(Strom);
                 double[] dblHilfe = (double[])binOut.Deserialize(Strom);
                 int[] intHilfe = (int[])binOut.Deserialize(Strom);
@@ -690,8 +691,23 @@ namespace GALVARIO
             catch
             {
                 okOk = false;
+                if (Strom != null) Strom.Close();
             }
             return okOk;
+        }
+
+        /// <summary>
+        /// Daten- und Farbendateien enthalten nur string[], double[] und int[]; jeder andere Typ
+        /// bricht das Lesen ab.
+        /// </summary>
+        private sealed class NurFelder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type t in new[] { typeof(string[]), typeof(double[]), typeof(int[]) })
+                    if (t.FullName == typeName) return t;
+                throw new SerializationException(typeName);
+            }
         }
 
         private bool FarbenLaden()
@@ -706,7 +722,7 @@ namespace GALVARIO
             if (DialogResult.OK == MBOeffnen.ShowDialog())
             {
                 strGALVARIOFarbenDatei = MBOeffnen.FileName;
-                Stream Strom;
+                Stream Strom = null;
                 this.Cursor = Cursors.WaitCursor;
                 strGALVARIOFarbenName = System.IO.Path.GetFileNameWithoutExtension(strGALVARIOFarbenDatei);
                 string DateiErweiterung = System.IO.Path.GetExtension(strGALVARIOFarbenDatei);
@@ -718,8 +734,8 @@ namespace GALVARIO
                 {
                     try
                     {
-                        Strom = File.Open(strGALVARIOFarbenDatei, FileMode.Open, FileAccess.ReadWrite);
-                        BinaryFormatter binOut = new BinaryFormatter();
+                        Strom = File.Open(strGALVARIOFarbenDatei, FileMode.Open, FileAccess.Read);
+                        BinaryFormatter binOut = new BinaryFormatter { Binder = new NurFelder() };
                         if (okDatei)
                         {
                             binOut.Deserialize(Strom);
@@ -750,6 +766,7 @@ namespace GALVARIO
                     catch
                     {
                         okOk = false;
+                        if (Strom != null) Strom.Close();
                     }
                 }
                 if (!okOk)

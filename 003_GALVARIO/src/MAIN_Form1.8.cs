@@ -48,7 +48,7 @@ namespace GALVARIO
 
 		private void btnKoordinatenMandelbrotFaktor_Click(object sender, EventArgs e)
 		{
-			this.dblWert[9] = Math.Abs(Convert.ToSingle(this.NurZiffern(this.txtBKoordinatenMandelbrotFaktor.Text)));
+			this.dblWert[9] = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotFaktor.Text)));
 			// A factor of zero is replaced by 1 because the width is computed as dblWert[13]
 			// divided by the factor.
 			if (this.dblWert[9] == 0.0)

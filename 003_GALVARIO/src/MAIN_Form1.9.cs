@@ -103,6 +103,7 @@ namespace GALVARIO
         /// </summary>
         void SeitenansichtLeave()
         {
+            bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
             bmpGALVARIOKopie.Dispose();
@@ -117,6 +118,7 @@ namespace GALVARIO
         {
             // The copy is cloned rather than assigned, so bmpGALVARIOKopie stays unchanged for
             // later resets and for leaving the page.
+            bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
             HoehenlinieZeichnen(HoehenlinieAlteHoehe);
@@ -137,6 +139,7 @@ namespace GALVARIO
             okGALVARIOChanged = true;
             HoehenlinieZeichnen(HoehenlinieAlteHoehe);
             BreitenlinieZeichnen(BreitenlinieAlteBreite);
+            bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
             bool okRand = false;
@@ -235,6 +238,7 @@ namespace GALVARIO
             okGALVARIOChanged = true;
             BreitenlinieZeichnen(BreitenlinieAlteBreite);
             HoehenlinieZeichnen(HoehenlinieAlteHoehe);
+            bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
             bool okRand = false;

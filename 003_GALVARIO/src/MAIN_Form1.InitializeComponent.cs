@@ -529,6 +529,7 @@ this.tabPageVerlauf.TabIndex = 3;
 			this.trBTPVerlaufVon.TabIndex = 73;
 			this.trBTPVerlaufVon.TickStyle = System.Windows.Forms.TickStyle.None;
 			this.toolTipM.SetToolTip(this.trBTPVerlaufVon, "Prozentualer Anteil derMittelfarbe am linken Rand");
+			this.trBTPVerlaufVon.Value = 100;
 			this.trBTPVerlaufVon.ValueChanged += new System.EventHandler(this.trBTPVerlaufVon_ValueChanged);
 			// 
 			// nUDTPVerlaufVon

@@ -104,6 +104,8 @@ namespace GALVARIO.Tests
 					Formeln.SelectedIndex = i;
 					s.Symbol(5);
 					Assert.Equal(i + 1, s.intWert[65]);
+					if (i == 2 || i == 3)		// Sin, Cos: c = -1,684 + 0,492i entkommt nach der zweiten Iteration
+						Assert.Equal(2 * 16, s.Stufe(26, 62));
 					Bilder.Add(string.Join(",", Enumerable.Range(0, 100).Select(k => s.Stufe(k, (k * 37) % 100))));
 				}
 				// Quaternion und Clifford geben mit den Rücksetzwerten beide die einfache Menge.

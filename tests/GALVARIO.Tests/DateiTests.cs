@@ -104,6 +104,15 @@ namespace GALVARIO.Tests
 				Assert.Equal(Ausschnitt, s.Wert<RectangleD>("raDAusschnitt"));
 				Assert.Equal(new[] { 3.0, 100.0, 4.0 }, new[] { s.dblWert[31], s.dblWert[29], s.dblWert[30] });
 				Assert.Equal(Gespeichert, Stufen(s));
+
+				// Eine abgeschnittene Datendatei wird gemeldet und lässt die Einstellungen stehen.
+				byte[] Daten = File.ReadAllBytes(Path.Combine(Ordner, "daten_MD.mbd"));
+				File.WriteAllBytes(Path.Combine(Ordner, "kaputt_MD.mbd"), Daten.Take(Daten.Length / 2).ToArray());
+				s.Zahl("nUDErzeugungExponent", 2);
+				s.Dateien.Enqueue(Path.Combine(Ordner, "kaputt_MD.mbd"));
+				Menue(s, "HMenuDateiOeffnen");
+				Assert.Contains(s.Meldungen, m => m.Contains("kaputt") && m.Contains("konnte nicht geladen werden"));
+				Assert.Equal(2.0, (double)s.Wert<NumericUpDown>("nUDErzeugungExponent").Value);
 			});
 		}
 
@@ -152,7 +161,7 @@ namespace GALVARIO.Tests
 		}
 
 		[Fact]
-		public void NeuFragtBeiGeaendertemBildUndAbbrechenBehaeltEs()
+		public void NeuOeffnenUndBeendenFragenBeiGeaendertemBildUndAbbrechenBehaeltEs()
 		{
 			Programm p = Programm.Starte(s =>
 			{
@@ -165,8 +174,14 @@ namespace GALVARIO.Tests
 				Assert.Single(s.Meldungen);
 				Assert.Same(Bild, s.Wert<Bitmap>("bmpGALVARIO"));
 				Assert.Equal(125, s.Wert<int>("Bildbreite"));
+				s.Symbol(1);		// Öffnen
+				Assert.Equal(2, s.Meldungen.Count);
+				Assert.True(s.Wert<bool>("okGALVARIOChanged"));
+				Menue(s, "HMenuDateiBeenden");
+				Assert.Equal(3, s.Meldungen.Count);
+				Assert.True(s.Form.Visible);
 			});
-			Assert.Equal(2, p.Meldungen.Count);		// beim Schließen noch einmal gefragt
+			Assert.Equal(4, p.Meldungen.Count);		// beim Schließen noch einmal gefragt
 		}
 	}
 }
