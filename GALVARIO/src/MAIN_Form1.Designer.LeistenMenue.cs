@@ -15,7 +15,7 @@ namespace GALVARIO
         /// <summary>
         /// Initialisierung der Controls des Galvario-Hauptfensters
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComponentLeistenMenue()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAIN_Form1));
             // 

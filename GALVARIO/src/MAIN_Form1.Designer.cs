@@ -822,11 +822,11 @@ namespace GALVARIO
             this.btngrpFarbtabelleBereichWeiter.Text = "->";
             this.toolTipM.SetToolTip(this.btngrpFarbtabelleBereichWeiter, "Bereich der Farbtabelle um Bereichlänge nach vorne bewegen.");
             this.btngrpFarbtabelleBereichWeiter.UseVisualStyleBackColor = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeComponentNeuFarben();
+            this.InitializeComponentVerlaufKoordinaten();
+            this.InitializeComponentJuliaQuatern();
+            this.InitializeComponentOptionenSpeichernPlugin();
+            this.InitializeComponentLeistenMenue();
         }
     }
 }

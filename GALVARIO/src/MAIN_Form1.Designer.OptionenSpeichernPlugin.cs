@@ -11,7 +11,7 @@ namespace GALVARIO
         /// <summary>
         /// Set Minimum and Maximum before Value; NumericUpDown throws on out-of-range values.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentOptionenSpeichernPlugin()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAIN_Form1));
 

@@ -2,7 +2,7 @@ namespace GALVARIO
 {
 	public partial class MAIN_Form1 : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart4() {
+		private void InitializeComponentJuliaQuatern() {
 			toolTipM.SetToolTip(this.btnJuliaDeltaRealteilMinus, "Realteil = Realteil - Inkrement");
 			this.btnJuliaDeltaRealteilMinus.UseVisualStyleBackColor = true;
 			this.btnJuliaDeltaRealteilMinus.Click += new System.EventHandler(this.btnJuliaDeltaRealteilMinus_Click);

@@ -12,7 +12,7 @@ namespace GALVARIO
         /// <summary>
         /// Decimal flags 65536 mean one decimal place, so exponent 20 reads 2.0.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentNeuFarben()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAIN_Form1));
 

@@ -16,7 +16,7 @@ namespace GALVARIO {
         /// <summary>
         /// Decimal arrays hold scale in the last int: {15,0,0,65536} means 1.5.
         /// </summary>
-        void InitializeComponentPart3() {
+        void InitializeComponentVerlaufKoordinaten() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MAIN_Form1));
 			// 
 			// lblTPFarbenRot
