@@ -63,7 +63,7 @@ namespace GALVARIO
 			// 
 			// btnJuliaDeltaRealteilNull
 			// 
-			this.btnJuliaDeltaRealteilNull.Location = new System.Drawing.Point(cIteratMin, 34);
+			this.btnJuliaDeltaRealteilNull.Location = new System.Drawing.Point(32, 34);
 			this.btnJuliaDeltaRealteilNull.Name = "btnJuliaDeltaRealteilNull";
 			this.btnJuliaDeltaRealteilNull.Size = new System.Drawing.Size(23, 23);
 			this.btnJuliaDeltaRealteilNull.TabIndex = 56;
@@ -77,7 +77,7 @@ namespace GALVARIO
 			this.lblJuliaDeltaImaginaerteil.AutoSize = true;
 			this.lblJuliaDeltaImaginaerteil.Location = new System.Drawing.Point(272, 14);
 			this.lblJuliaDeltaImaginaerteil.Name = "lblJuliaDeltaImaginaerteil";
-			this.lblJuliaDeltaImaginaerteil.Size = new System.Drawing.Size(cIntegerwerte, 17);
+			this.lblJuliaDeltaImaginaerteil.Size = new System.Drawing.Size(80, 17);
 			this.lblJuliaDeltaImaginaerteil.TabIndex = 55;
 			this.lblJuliaDeltaImaginaerteil.Text = "Imaginärteil";
 			this.lblJuliaDeltaImaginaerteil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -230,7 +230,7 @@ namespace GALVARIO
 			this.lblJuliaKonstanteImaginaerteil.AutoSize = true;
 			this.lblJuliaKonstanteImaginaerteil.Location = new System.Drawing.Point(263, 8);
 			this.lblJuliaKonstanteImaginaerteil.Name = "lblJuliaKonstanteImaginaerteil";
-			this.lblJuliaKonstanteImaginaerteil.Size = new System.Drawing.Size(cIntegerwerte, 17);
+			this.lblJuliaKonstanteImaginaerteil.Size = new System.Drawing.Size(80, 17);
 			this.lblJuliaKonstanteImaginaerteil.TabIndex = 27;
 			this.lblJuliaKonstanteImaginaerteil.Text = "Imaginärteil";
 			this.lblJuliaKonstanteImaginaerteil.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -785,7 +785,7 @@ namespace GALVARIO
             -2147483648});
 			this.nUDTPQuaternionPhiB0.Name = "nUDTPQuaternionPhiB0";
 			this.nUDTPQuaternionPhiB0.Size = new System.Drawing.Size(56, 22);
-			this.nUDTPQuaternionPhiB0.TabIndex = cIntegerwerte;
+			this.nUDTPQuaternionPhiB0.TabIndex = 80;
 			this.nUDTPQuaternionPhiB0.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// nUDTPQuaternionPhiB3
@@ -992,7 +992,7 @@ namespace GALVARIO
             0,
             0,
             65536});
-			this.nUDTPQuaternionFB3.Location = new System.Drawing.Point(345, cIteratMin);
+			this.nUDTPQuaternionFB3.Location = new System.Drawing.Point(345, 32);
 			this.nUDTPQuaternionFB3.Maximum = new decimal(new int[] {
             100,
             0,
@@ -1016,7 +1016,7 @@ namespace GALVARIO
             0,
             0,
             65536});
-			this.nUDTPQuaternionFB2.Location = new System.Drawing.Point(283, cIteratMin);
+			this.nUDTPQuaternionFB2.Location = new System.Drawing.Point(283, 32);
 			this.nUDTPQuaternionFB2.Maximum = new decimal(new int[] {
             100,
             0,

@@ -312,7 +312,7 @@ namespace GALVARIO
             // 
             // btnTPNeuAllesUebernehmen
             // 
-            this.btnTPNeuAllesUebernehmen.Location = new System.Drawing.Point(6, cIntegerwerte);
+            this.btnTPNeuAllesUebernehmen.Location = new System.Drawing.Point(6, 80);
             this.btnTPNeuAllesUebernehmen.Name = "btnTPNeuAllesUebernehmen";
             this.btnTPNeuAllesUebernehmen.Size = new System.Drawing.Size(145, 23);
             this.btnTPNeuAllesUebernehmen.TabIndex = 34;
@@ -341,7 +341,7 @@ namespace GALVARIO
             this.btntPNeuFormatDoppelt.Location = new System.Drawing.Point(273, 3);
             this.btntPNeuFormatDoppelt.Name = "btntPNeuFormatDoppelt";
             this.btntPNeuFormatDoppelt.Size = new System.Drawing.Size(27, 27);
-            this.btntPNeuFormatDoppelt.TabIndex = cIteratMin;
+            this.btntPNeuFormatDoppelt.TabIndex = 32;
             this.btntPNeuFormatDoppelt.Text = "*";
             this.toolTipM.SetToolTip(this.btntPNeuFormatDoppelt, "Bildformat verdoppeln\r\n");
             this.btntPNeuFormatDoppelt.UseVisualStyleBackColor = true;
@@ -375,7 +375,7 @@ namespace GALVARIO
             // 
             // btnTPNeuHintergrundfarbeUebernehmen
             // 
-            this.btnTPNeuHintergrundfarbeUebernehmen.Location = new System.Drawing.Point(158, cIntegerwerte);
+            this.btnTPNeuHintergrundfarbeUebernehmen.Location = new System.Drawing.Point(158, 80);
             this.btnTPNeuHintergrundfarbeUebernehmen.Name = "btnTPNeuHintergrundfarbeUebernehmen";
             this.btnTPNeuHintergrundfarbeUebernehmen.Size = new System.Drawing.Size(145, 23);
             this.btnTPNeuHintergrundfarbeUebernehmen.TabIndex = 29;
@@ -484,7 +484,7 @@ namespace GALVARIO
             this.trBtPNeuHFRot.Maximum = 255;
             this.trBtPNeuHFRot.Name = "trBtPNeuHFRot";
             this.trBtPNeuHFRot.Size = new System.Drawing.Size(215, 20);
-            this.trBtPNeuHFRot.TabIndex = cIteratMin;
+            this.trBtPNeuHFRot.TabIndex = 32;
             this.trBtPNeuHFRot.TickStyle = System.Windows.Forms.TickStyle.None;
             this.toolTipM.SetToolTip(this.trBtPNeuHFRot, "Hintergrundfarbe Rotanteil");
             this.trBtPNeuHFRot.ValueChanged += new System.EventHandler(this.trBtPNeuHFRot_ValueChanged);
@@ -1002,7 +1002,7 @@ namespace GALVARIO
             this.lblTPFarbenBlau.Location = new System.Drawing.Point(287, 42);
             this.lblTPFarbenBlau.Name = "lblTPFarbenBlau";
             this.lblTPFarbenBlau.Size = new System.Drawing.Size(70, 22);
-            this.lblTPFarbenBlau.TabIndex = cDoublewerte;
+            this.lblTPFarbenBlau.TabIndex = 40;
             this.lblTPFarbenBlau.Text = "Blau";
             this.lblTPFarbenBlau.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

@@ -41,7 +41,7 @@ namespace GALVARIO
 
 
             this.trBTPOptionenRandStartfarbe.AutoSize = false;
-            this.trBTPOptionenRandStartfarbe.Location = new System.Drawing.Point(5, cIteratMin);
+            this.trBTPOptionenRandStartfarbe.Location = new System.Drawing.Point(5, 32);
             this.trBTPOptionenRandStartfarbe.Maximum = 4095;
             this.trBTPOptionenRandStartfarbe.Name = "trBTPOptionenRandStartfarbe";
             this.trBTPOptionenRandStartfarbe.Size = new System.Drawing.Size(417, 20);
@@ -252,7 +252,7 @@ namespace GALVARIO
             this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Location = new System.Drawing.Point(338, 46);
             this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Maximum = 10;
             this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Name = "nUDTPOptionenAllgemeinFolgenFaktorZ0";
-            this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Size = new System.Drawing.Size(cIntegerwerte, 22);
+            this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Size = new System.Drawing.Size(80, 22);
             this.nUDTPOptionenAllgemeinFolgenFaktorZ0.TabIndex = 72;
             this.nUDTPOptionenAllgemeinFolgenFaktorZ0.TextAlign = HorizontalAlignment.Right;
             this.toolTipM.SetToolTip(this.nUDTPOptionenAllgemeinFolgenFaktorZ0, "Der Startwert z0 wird mit diesem Faktor \r\nvor der Berechnung multipliziert.");
@@ -274,7 +274,7 @@ namespace GALVARIO
             this.nUDTPOptionenAllgemeinFolgenFaktorC.Maximum = 10;
             this.nUDTPOptionenAllgemeinFolgenFaktorC.Minimum = -10;
             this.nUDTPOptionenAllgemeinFolgenFaktorC.Name = "nUDTPOptionenAllgemeinFolgenFaktorC";
-            this.nUDTPOptionenAllgemeinFolgenFaktorC.Size = new System.Drawing.Size(cIntegerwerte, 22);
+            this.nUDTPOptionenAllgemeinFolgenFaktorC.Size = new System.Drawing.Size(80, 22);
             this.nUDTPOptionenAllgemeinFolgenFaktorC.TabIndex = 70;
             this.nUDTPOptionenAllgemeinFolgenFaktorC.TextAlign = HorizontalAlignment.Right;
             this.toolTipM.SetToolTip(this.nUDTPOptionenAllgemeinFolgenFaktorC, "Die Konstante c wird mit diesem Faktor\r\nvor der Berechnung multipliziert.");
@@ -652,7 +652,7 @@ namespace GALVARIO
             this.chkBTPSeitenansichtFarbeInvertieren.Location = new System.Drawing.Point(27, 189);
             this.chkBTPSeitenansichtFarbeInvertieren.Name = "chkBTPSeitenansichtFarbeInvertieren";
             this.chkBTPSeitenansichtFarbeInvertieren.Size = new System.Drawing.Size(138, 21);
-            this.chkBTPSeitenansichtFarbeInvertieren.TabIndex = cIntegerwerte;
+            this.chkBTPSeitenansichtFarbeInvertieren.TabIndex = 80;
             this.chkBTPSeitenansichtFarbeInvertieren.Text = "Farbe invertieren";
             this.chkBTPSeitenansichtFarbeInvertieren.UseVisualStyleBackColor = true;
 

@@ -700,7 +700,7 @@ namespace GALVARIO
             this.btngrpBFarbtabelleEinfuegen.Location = new System.Drawing.Point(154, 126);
             this.btngrpBFarbtabelleEinfuegen.Name = "btngrpBFarbtabelleEinfuegen";
             this.btngrpBFarbtabelleEinfuegen.Size = new System.Drawing.Size(85, 23);
-            this.btngrpBFarbtabelleEinfuegen.TabIndex = cIntegerwerte;
+            this.btngrpBFarbtabelleEinfuegen.TabIndex = 80;
             this.btngrpBFarbtabelleEinfuegen.Text = "Einfügen";
             this.toolTipM.SetToolTip(this.btngrpBFarbtabelleEinfuegen, "Farben der Zwischenablage\r\nin den ausgewählten Bereich.");
             this.btngrpBFarbtabelleEinfuegen.UseVisualStyleBackColor = true;
@@ -795,7 +795,7 @@ namespace GALVARIO
             this.lblgrpFarbtabelleSeite.AutoSize = true;
             this.lblgrpFarbtabelleSeite.Location = new System.Drawing.Point(115, 21);
             this.lblgrpFarbtabelleSeite.Name = "lblgrpFarbtabelleSeite";
-            this.lblgrpFarbtabelleSeite.Size = new System.Drawing.Size(cDoublewerte, 17);
+            this.lblgrpFarbtabelleSeite.Size = new System.Drawing.Size(40, 17);
             this.lblgrpFarbtabelleSeite.TabIndex = 71;
             this.lblgrpFarbtabelleSeite.Text = "Seite";
             this.lblgrpFarbtabelleSeite.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

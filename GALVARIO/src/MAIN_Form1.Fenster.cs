@@ -280,8 +280,7 @@ namespace GALVARIO
 		{
 			regkey.SetValue(strWinState, (int) WindowState);
 			regkey.SetValue(strLocationX, rectNormal.X);
-			// This literal must match the one read in LoadRegistryInfo.
-			regkey.SetValue("LocationY", rectNormal.Y);
+			regkey.SetValue(strLocationY, rectNormal.Y);
 			regkey.SetValue(strFensterHoehe, rectNormal.Height);
 			regkey.SetValue(strFensterBreite, rectNormal.Width);
 			regkey.SetValue(strDateiPfad,strGALVARIOPfad);
@@ -300,7 +299,7 @@ namespace GALVARIO
 			// These casts need the values stored as DWORD, as SaveRegistryInfo writes them; a
 			// value of another type throws here.
 			Left = (int) regkey.GetValue(strLocationX, 100); 
-			Top = (int) regkey.GetValue("LocationY", 100);  
+			Top = (int) regkey.GetValue(strLocationY, 100);  
 			Height = (int) regkey.GetValue(strFensterHoehe, 100); 
 			Width = (int) regkey.GetValue(strFensterBreite, 100); 
 			// The loaded size is raised to at least 750 x 500.
