@@ -33,12 +33,12 @@ namespace GALVARIO
 		{
 			if (Modus == 0)
 			{
-				dblWert[11] = cfStartX + cfStartDX / 2.0;
-				dblWert[12] = 0;
-				dblWert[13] = cfStartDX;
+				dblWert[(int)enW.UrZentrumX] = cfStartX + cfStartDX / 2.0;
+				dblWert[(int)enW.UrZentrumY] = 0;
+				dblWert[(int)enW.UrBreite] = cfStartDX;
 			}
 			UrHoehe();
-			raDAusschnitt    = FRechteckAusFZentrum(dblWert[11], dblWert[12], dblWert[13], dblWert[10]);
+			raDAusschnitt    = FRechteckAusFZentrum(dblWert[(int)enW.UrZentrumX], dblWert[(int)enW.UrZentrumY], dblWert[(int)enW.UrBreite], dblWert[(int)enW.SeitenVerhaeltnis]);
 			raDAusschnittNeu = raDLeer;
 			raDAusschnittAlt = raDLeer;
 			BerechneAktuelleKoordinaten(raDAusschnitt);

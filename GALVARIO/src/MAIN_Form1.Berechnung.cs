@@ -19,7 +19,7 @@ namespace GALVARIO
 			DateTime start = DateTime.Now;
 			BilddatenUebernehmen();		// Einstellungen aller Karteikarten für die Berechnung
 			Plugin plugin = null;
-			if (intWert[65] == 13)
+			if (intWert[(int)eniW.GrpFormelIndex] == 13)
 			{
 				plugin = cmbBPlugin.SelectedItem as Plugin;
 				if (plugin == null)
@@ -27,13 +27,13 @@ namespace GALVARIO
 					MessageBox.Show("Es ist kein Plugin ausgewählt.", "Plugin-Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
-				strWert[6] = plugin.Name;
-				strWert[7] = plugin.Formeltext;
+				strWert[(int)ensW.strGalvarioPlugin] = plugin.Name;
+				strWert[(int)ensW.strGalvarioPluginFormel] = plugin.Formeltext;
 			}
 			int gegenRekursionZähler = ++GlobalRecursionCount;
 			okStopPainting = false;
 			okJuliamenge = chkBtPErzeugungJuliamenge.Checked;
-			dblWert[0] = okJuliamenge ? 1 : 0;
+			dblWert[(int)enW.aktModus] = okJuliamenge ? 1 : 0;
 			if (Modus == 0)
 			{
 				bmpGALVARIO = NeueBitmap();
@@ -87,30 +87,30 @@ namespace GALVARIO
 		/// </summary>
 		private int Farbstufe(double[] A, double[] B, double Re, double Im, Plugin plugin, double[] W)
 		{
-			int Iterationen = intWert[27];
-			double Randgrenze = dblWert[29], Kerngrenze = dblWert[30], p = dblWert[31];
-			double FaktorC = dblWert[15], FaktorZ0 = dblWert[16];
+			int Iterationen = intWert[(int)eniW.TPOptionenIterationen];
+			double Randgrenze = dblWert[(int)enW.Randgrenze], Kerngrenze = dblWert[(int)enW.Kerngrenze], p = dblWert[(int)enW.Exponent];
+			double FaktorC = dblWert[(int)enW.FolgenFaktorC], FaktorZ0 = dblWert[(int)enW.FolgenFaktorZ0];
 			int n = 0;
 			Komplex z = FaktorZ0 * new Komplex(Re, Im);
-			Komplex c = FaktorC * (okJuliamenge ? new Komplex(dblWert[4], dblWert[5]) : new Komplex(Re, Im));
+			Komplex c = FaktorC * (okJuliamenge ? new Komplex(dblWert[(int)enW.JuliaRe], dblWert[(int)enW.JuliaIm]) : new Komplex(Re, Im));
 			Quaternion q = new Quaternion(), qc = q;
 			Cliffordion f = new Cliffordion(), fc = f;
-			if (intWert[65] <= 2)
+			if (intWert[(int)eniW.GrpFormelIndex] <= 2)
 			{
 				// Pixel in vier Dimensionen: Breitenterm A mal Realteil plus Höhenterm B mal
 				// Imaginärteil; die Julia-Konstante wird ebenso abgebildet.
 				double[] P = QuaternPunkt(A, B, Re, Im);
-				double[] C = okJuliamenge ? QuaternPunkt(A, B, dblWert[4], dblWert[5]) : P;
+				double[] C = okJuliamenge ? QuaternPunkt(A, B, dblWert[(int)enW.JuliaRe], dblWert[(int)enW.JuliaIm]) : P;
 				q = FaktorZ0 * new Quaternion(P[0], P[1], P[2], P[3]);
 				qc = FaktorC * new Quaternion(C[0], C[1], C[2], C[3]);
 				f = FaktorZ0 * new Cliffordion(P[0], P[1], P[2], P[3]);
 				fc = FaktorC * new Cliffordion(C[0], C[1], C[2], C[3]);
 			}
-			double b = intWert[65] <= 2 ? q.Betrag() : z.Betrag();
+			double b = intWert[(int)eniW.GrpFormelIndex] <= 2 ? q.Betrag() : z.Betrag();
 			bool okKern = !(b > Kerngrenze);
 			while (n < Iterationen && b <= Randgrenze)
 			{
-				switch (intWert[65])
+				switch (intWert[(int)eniW.GrpFormelIndex])
 				{
 					case  1: q = (q ^ p) + qc; break;
 					case  2: f = (f ^ p) + fc; break;
@@ -131,7 +131,7 @@ namespace GALVARIO
 						z = new Komplex(W[3], W[4]);
 						break;
 				}
-				b = intWert[65] == 1 ? q.Betrag() : intWert[65] == 2 ? f.Betrag() : z.Betrag();
+				b = intWert[(int)eniW.GrpFormelIndex] == 1 ? q.Betrag() : intWert[(int)eniW.GrpFormelIndex] == 2 ? f.Betrag() : z.Betrag();
 				n++;
 				if (b > Kerngrenze) okKern = false;
 			}

@@ -56,95 +56,95 @@ namespace GALVARIO
 			// UebergebeQuaternionParameter restores it on loading.
 			UebernehmeQuaternionParameter();	// eingestellte Bildachsendrehung übernehmen
 
-			intWert[54] = Bildbreite;
-			intWert[55] = Bildhoehe;
-			intWert[ 6] = Hintergrundfarbe.ToArgb();
+			intWert[(int)eniW.Bildbreite] = Bildbreite;
+			intWert[(int)eniW.Bildhoehe] = Bildhoehe;
+			intWert[(int)eniW.TPNeuAktuellHintergrundfarbe] = Hintergrundfarbe.ToArgb();
 
-			intWert[ 0] = (int)nUDtPNeuBildbreite.Value;	// Panel "Neu"
-			intWert[ 1] = (int)nUDtPNeuBildhoehe.Value;
-			intWert[ 2] = (int)nUDtPNeuHFRot.Value;
-			intWert[ 3] = (int)nUDtPNeuHFGruen.Value;
-			intWert[ 4] = (int)nUDtPNeuHFBlau.Value;
-			intWert[ 5] = (int)nUDtPNeuHFHell.Value;
+			intWert[(int)eniW.TPNeuBildbreite] = (int)nUDtPNeuBildbreite.Value;	// Panel "Neu"
+			intWert[(int)eniW.TPNeuBildhoehe] = (int)nUDtPNeuBildhoehe.Value;
+			intWert[(int)eniW.TPNeuHintergrundfarbeRot] = (int)nUDtPNeuHFRot.Value;
+			intWert[(int)eniW.TPNeuHintergrundfarbeGruen] = (int)nUDtPNeuHFGruen.Value;
+			intWert[(int)eniW.TPNeuHintergrundfarbeBlau] = (int)nUDtPNeuHFBlau.Value;
+			intWert[(int)eniW.TPNeuHintergrundfarbeHell] = (int)nUDtPNeuHFHell.Value;
 
-			intWert[ 7] = chkBTPFarbenBereichInvertiert.Checked ? 1 : 0;	// Panel "Farben"
-			intWert[ 8] = (int)nUDTPFarbenRot.Value;
-			intWert[ 9] = (int)nUDTPFarbenGruen.Value;
-			intWert[10] = (int)nUDTPFarbenBlau.Value;
-			dblWert[17] = (double)nUDTPFarbenRotFaktor.Value;
-			dblWert[18] = (double)nUDTPFarbenGruenFaktor.Value;
-			dblWert[19] = (double)nUDTPFarbenBlauFaktor.Value;
-			intWert[68] = (int)nUDFarbenPlaetze.Value;
+			intWert[(int)eniW.TPFarbenokInvertieren] = chkBTPFarbenBereichInvertiert.Checked ? 1 : 0;	// Panel "Farben"
+			intWert[(int)eniW.TPFarbeRot] = (int)nUDTPFarbenRot.Value;
+			intWert[(int)eniW.TPFarbeGruen] = (int)nUDTPFarbenGruen.Value;
+			intWert[(int)eniW.TPFarbeBlau] = (int)nUDTPFarbenBlau.Value;
+			dblWert[(int)enW.TPFarbeRotExponent] = (double)nUDTPFarbenRotFaktor.Value;
+			dblWert[(int)enW.TPFarbeGruenExponent] = (double)nUDTPFarbenGruenFaktor.Value;
+			dblWert[(int)enW.TPFarbeBlauExponent] = (double)nUDTPFarbenBlauFaktor.Value;
+			intWert[(int)eniW.TPFarbePlaetze] = (int)nUDFarbenPlaetze.Value;
 
-			intWert[11] = (int)nUDTPVerlaufVon.Value;			// Panel "Verlauf"
-			intWert[12] = (int)nUDTPVerlaufBis.Value;
-			intWert[13] = chkBTPVerlaufOK.Checked ? 1 : 0;
-			intWert[14] = chkBVerlaufUeberInvertieren.Checked ? 1 : 0;
-			intWert[15] = trBTPVerlaufVonRot.Value;
-			intWert[16] = trBTPVerlaufVonGruen.Value;
-			intWert[17] = trBTPVerlaufVonBlau.Value;
-			intWert[18] = trBTPVerlaufVonHell.Value;
-			intWert[19] = trBTPVerlaufUeberRot.Value;
-			intWert[20] = trBTPVerlaufUeberGruen.Value;
-			intWert[21] = trBTPVerlaufUeberBlau.Value;
-			intWert[22] = trBTPVerlaufUeberHell.Value;
-			intWert[23] = trBTPVerlaufBisRot.Value;
-			intWert[24] = trBTPVerlaufBisGruen.Value;
-			intWert[25] = trBTPVerlaufBisBlau.Value;
-			intWert[26] = trBTPVerlaufBisHell.Value;
+			intWert[(int)eniW.TPVerlaufVon] = (int)nUDTPVerlaufVon.Value;			// Panel "Verlauf"
+			intWert[(int)eniW.TPVerlaufBis] = (int)nUDTPVerlaufBis.Value;
+			intWert[(int)eniW.TPVerlaufokUeberFarbe] = chkBTPVerlaufOK.Checked ? 1 : 0;
+			intWert[(int)eniW.TPVerlaufokInvertieren] = chkBVerlaufUeberInvertieren.Checked ? 1 : 0;
+			intWert[(int)eniW.TPVerlaufVonRot] = trBTPVerlaufVonRot.Value;
+			intWert[(int)eniW.TPVerlaufVonGruen] = trBTPVerlaufVonGruen.Value;
+			intWert[(int)eniW.TPVerlaufVonBlau] = trBTPVerlaufVonBlau.Value;
+			intWert[(int)eniW.TPVerlaufVonHell] = trBTPVerlaufVonHell.Value;
+			intWert[(int)eniW.TPVerlaufUeberRot] = trBTPVerlaufUeberRot.Value;
+			intWert[(int)eniW.TPVerlaufUeberGruen] = trBTPVerlaufUeberGruen.Value;
+			intWert[(int)eniW.TPVerlaufUeberBlau] = trBTPVerlaufUeberBlau.Value;
+			intWert[(int)eniW.TPVerlaufUeberHell] = trBTPVerlaufUeberHell.Value;
+			intWert[(int)eniW.TPVerlaufBisRot] = trBTPVerlaufBisRot.Value;
+			intWert[(int)eniW.TPVerlaufBisGruen] = trBTPVerlaufBisGruen.Value;
+			intWert[(int)eniW.TPVerlaufBisBlau] = trBTPVerlaufBisBlau.Value;
+			intWert[(int)eniW.TPVerlaufBisHell] = trBTPVerlaufBisHell.Value;
 
-			intWert[27] = (int)nUDTPOptionenAllgemeinIterationen.Value;	// Panel "Optionen"
-			intWert[28] = (int)nUDTPOptionenAllgemeinBildfaktor.Value;
-			intWert[29] = (int)nUDTPOptionenKernFarbstufen.Value;
-			intWert[30] = (int)nUDTPOptionenKernStartfarbe.Value;
-			intWert[31] = (int)nUDTPOptionenRandFarbstufen.Value;
-			intWert[cIteratMin] = (int)nUDTPOptionenRandStartfarbe.Value;
-			dblWert[20] = (double)nUDTPOptionenAllgemeinBildfaktor.Value;
-			dblWert[30] = (double)nUDTPOptionenAllgemeinKerngrenze.Value;
-			dblWert[29] = (double)nUDTPOptionenAllgemeinRandgrenze.Value;
-			dblWert[15] = (double)nUDTPOptionenAllgemeinFolgenFaktorC.Value;
-			dblWert[16] = (double)nUDTPOptionenAllgemeinFolgenFaktorZ0.Value;
+			intWert[(int)eniW.TPOptionenIterationen] = (int)nUDTPOptionenAllgemeinIterationen.Value;	// Panel "Optionen"
+			intWert[(int)eniW.TPOptionenBildfaktor] = (int)nUDTPOptionenAllgemeinBildfaktor.Value;
+			intWert[(int)eniW.TPOptionenKernFarbstufen] = (int)nUDTPOptionenKernFarbstufen.Value;
+			intWert[(int)eniW.TPOptionenKernStartfarbe] = (int)nUDTPOptionenKernStartfarbe.Value;
+			intWert[(int)eniW.TPOptionenRandFarbstufen] = (int)nUDTPOptionenRandFarbstufen.Value;
+			intWert[(int)eniW.TPOptionenRandStartfarbe] = (int)nUDTPOptionenRandStartfarbe.Value;
+			dblWert[(int)enW.TPOptionenBildfaktor] = (double)nUDTPOptionenAllgemeinBildfaktor.Value;
+			dblWert[(int)enW.Kerngrenze] = (double)nUDTPOptionenAllgemeinKerngrenze.Value;
+			dblWert[(int)enW.Randgrenze] = (double)nUDTPOptionenAllgemeinRandgrenze.Value;
+			dblWert[(int)enW.FolgenFaktorC] = (double)nUDTPOptionenAllgemeinFolgenFaktorC.Value;
+			dblWert[(int)enW.FolgenFaktorZ0] = (double)nUDTPOptionenAllgemeinFolgenFaktorZ0.Value;
 
-			intWert[33] = chkBTPSpeichernachfrage.Checked ? 1 : 0;		// Panel "Optionen"
-			intWert[34] = chkBTPSpeichernDateienBildTIF.Checked ? 1 : 0;
-			intWert[35] = chkBTPSpeichernDateienBildJPG.Checked ? 1 : 0;
-			intWert[36] = chkBTPSpeichernDateienFarbstufenTIF.Checked ? 1 : 0;
-			intWert[37] = chkBTPSpeichernDateienFarbstufenJPG.Checked ? 1 : 0;
-			intWert[38] = chkBTPSpeichernDateienDaten.Checked ? 1 : 0;
-			intWert[39] = 0;
+			intWert[(int)eniW.TPSpeichernokSpeichernachfrage] = chkBTPSpeichernachfrage.Checked ? 1 : 0;		// Panel "Optionen"
+			intWert[(int)eniW.TPSpeichernDateienBildTIF] = chkBTPSpeichernDateienBildTIF.Checked ? 1 : 0;
+			intWert[(int)eniW.TPSpeichernDateienBildJPG] = chkBTPSpeichernDateienBildJPG.Checked ? 1 : 0;
+			intWert[(int)eniW.TPSpeichernDateienFarbstufenTIF] = chkBTPSpeichernDateienFarbstufenTIF.Checked ? 1 : 0;
+			intWert[(int)eniW.TPSpeichernDateienFarbstufenJPG] = chkBTPSpeichernDateienFarbstufenJPG.Checked ? 1 : 0;
+			intWert[(int)eniW.TPSpeichernDateienDaten] = chkBTPSpeichernDateienDaten.Checked ? 1 : 0;
+			intWert[(int)eniW.GrpErzeugungokClifford] = 0;
 
-			intWert[cDoublewerte] = chkBtPErzeugungInklKern.Checked ? 1 : 0;	// Panel "Erzeugung"
-			intWert[66] = chkBtPErzeugungKernfarbeInvert.Checked ? 1 : 0;
-			intWert[41] = chkBtPErzeugungInklRand.Checked ? 1 : 0;
-			intWert[67] = chkBtPErzeugungRandfarbeInvert.Checked ? 1 : 0;
-			intWert[42] = chkBtPErzeugungJuliamenge.Checked ? 1 : 0;
-			intWert[43] = 0;
-			dblWert[31] = (double)nUDErzeugungExponent.Value;
+			intWert[(int)eniW.GrpErzeugungokKern] = chkBtPErzeugungInklKern.Checked ? 1 : 0;	// Panel "Erzeugung"
+			intWert[(int)eniW.GrpErzeugungokKernInvert] = chkBtPErzeugungKernfarbeInvert.Checked ? 1 : 0;
+			intWert[(int)eniW.GrpErzeugungokRand] = chkBtPErzeugungInklRand.Checked ? 1 : 0;
+			intWert[(int)eniW.GrpErzeugungokRandInvert] = chkBtPErzeugungRandfarbeInvert.Checked ? 1 : 0;
+			intWert[(int)eniW.GrpErzeugungokJulia] = chkBtPErzeugungJuliamenge.Checked ? 1 : 0;
+			intWert[(int)eniW.GrpErzeugungExponent] = 0;
+			dblWert[(int)enW.Exponent] = (double)nUDErzeugungExponent.Value;
 
-			intWert[65] = cmbBFormeln.SelectedIndex + 1;						// Panel "Formeln"
+			intWert[(int)eniW.GrpFormelIndex] = cmbBFormeln.SelectedIndex + 1;						// Panel "Formeln"
 			// The one-hot flags are written alongside the formula number, so files read through
 			// the flag fallback in BilddatenUebergeben still find their formula.
-			intWert[63] = intWert[65] ==  1 ? 1 : 0;
-			intWert[64] = intWert[65] ==  2 ? 1 : 0;
-			intWert[60] = intWert[65] ==  3 ? 1 : 0;
-			intWert[61] = intWert[65] ==  4 ? 1 : 0;
-			intWert[62] = intWert[65] ==  5 ? 1 : 0;
+			intWert[(int)eniW.GrpFormelokQuat] = intWert[(int)eniW.GrpFormelIndex] ==  1 ? 1 : 0;
+			intWert[(int)eniW.GrpFormelokCliff] = intWert[(int)eniW.GrpFormelIndex] ==  2 ? 1 : 0;
+			intWert[(int)eniW.GrpFormelokSin] = intWert[(int)eniW.GrpFormelIndex] ==  3 ? 1 : 0;
+			intWert[(int)eniW.GrpFormelokCos] = intWert[(int)eniW.GrpFormelIndex] ==  4 ? 1 : 0;
+			intWert[(int)eniW.GrpFormelokTan] = intWert[(int)eniW.GrpFormelIndex] ==  5 ? 1 : 0;
 
-			intWert[44] = okRandfarbTabelle ? 1 : 0;
-			intWert[45] = RandFarbseiteAktuell;
-			intWert[46] = RandFarbbereichStart;
-			intWert[47] = RandFarbbereichEnde;
-			intWert[48] = KernFarbseiteAktuell;
-			intWert[49] = KernFarbbereichStart;
-			intWert[50] = KernFarbbereichEnde;
-			intWert[51] = RKFarbseiteAktuell;
-			intWert[52] = RKFarbbereichStart;
-			intWert[53] = RKFarbbereichEnde;
+			intWert[(int)eniW.GrpFarbtabelleokRand] = okRandfarbTabelle ? 1 : 0;
+			intWert[(int)eniW.GrpFarbtabelleRandSeite] = RandFarbseiteAktuell;
+			intWert[(int)eniW.GrpFarbtabelleRandVon] = RandFarbbereichStart;
+			intWert[(int)eniW.GrpFarbtabelleRandBis] = RandFarbbereichEnde;
+			intWert[(int)eniW.GrpFarbtabelleKernSeite] = KernFarbseiteAktuell;
+			intWert[(int)eniW.GrpFarbtabelleKernVon] = KernFarbbereichStart;
+			intWert[(int)eniW.GrpFarbtabelleKernBis] = KernFarbbereichEnde;
+			intWert[(int)eniW.GrpFarbtabelleRKSeite] = RKFarbseiteAktuell;
+			intWert[(int)eniW.GrpFarbtabelleRKVon] = RKFarbbereichStart;
+			intWert[(int)eniW.GrpFarbtabelleRKBis] = RKFarbbereichEnde;
 
-			dblWert[ 6] = raDAusschnitt.X;
-			dblWert[ 7] = raDAusschnitt.Y;
-			dblWert[ 3] = raDAusschnitt.Width;
-			dblWert[ 8] = raDAusschnitt.Height;
+			dblWert[(int)enW.aktLinksObenX] = raDAusschnitt.X;
+			dblWert[(int)enW.aktLinksObenY] = raDAusschnitt.Y;
+			dblWert[(int)enW.aktBreite] = raDAusschnitt.Width;
+			dblWert[(int)enW.aktHoehe] = raDAusschnitt.Height;
 
 			JuliawerteUebernehmen();
 		}
@@ -156,21 +156,21 @@ namespace GALVARIO
 			{
 				// The background colour is restored from its packed ARGB value, the same form
 				// BilddatenUebernehmen wrote.
-				Hintergrundfarbe = Color.FromArgb(intWert[6]);
+				Hintergrundfarbe = Color.FromArgb(intWert[(int)eniW.TPNeuAktuellHintergrundfarbe]);
 
 				// A width or height below the control minimum is replaced by the current bitmap's
 				// size, or by the minimum when no bitmap exists yet. This stops the Value
 				// assignment from throwing.
-				if (intWert[0] < (int)nUDtPNeuBildbreite.Minimum)
-					intWert[0] = (bmpGALVARIO != null) ? bmpGALVARIO.Width : (int)nUDtPNeuBildbreite.Minimum;
-				if (intWert[1] < (int)nUDtPNeuBildhoehe.Minimum)
-					intWert[1] = (bmpGALVARIO != null) ? bmpGALVARIO.Height : (int)nUDtPNeuBildhoehe.Minimum;
-				nUDtPNeuBildbreite.Value  = intWert[0];	// Panel "Neu"
-				nUDtPNeuBildhoehe.Value   = intWert[1];
-				nUDtPNeuHFRot.Value       = intWert[2];
-				nUDtPNeuHFGruen.Value     = intWert[3];
-				nUDtPNeuHFBlau.Value      = intWert[4];
-				nUDtPNeuHFHell.Value      = intWert[5];
+				if (intWert[(int)eniW.TPNeuBildbreite] < (int)nUDtPNeuBildbreite.Minimum)
+					intWert[(int)eniW.TPNeuBildbreite] = (bmpGALVARIO != null) ? bmpGALVARIO.Width : (int)nUDtPNeuBildbreite.Minimum;
+				if (intWert[(int)eniW.TPNeuBildhoehe] < (int)nUDtPNeuBildhoehe.Minimum)
+					intWert[(int)eniW.TPNeuBildhoehe] = (bmpGALVARIO != null) ? bmpGALVARIO.Height : (int)nUDtPNeuBildhoehe.Minimum;
+				nUDtPNeuBildbreite.Value  = intWert[(int)eniW.TPNeuBildbreite];	// Panel "Neu"
+				nUDtPNeuBildhoehe.Value   = intWert[(int)eniW.TPNeuBildhoehe];
+				nUDtPNeuHFRot.Value       = intWert[(int)eniW.TPNeuHintergrundfarbeRot];
+				nUDtPNeuHFGruen.Value     = intWert[(int)eniW.TPNeuHintergrundfarbeGruen];
+				nUDtPNeuHFBlau.Value      = intWert[(int)eniW.TPNeuHintergrundfarbeBlau];
+				nUDtPNeuHFHell.Value      = intWert[(int)eniW.TPNeuHintergrundfarbeHell];
 			}
 			catch	{ fehlerstelle += "Neu: \r\n"; }
 			// Each panel is filled in its own try block, so a value outside one control's range
@@ -178,79 +178,79 @@ namespace GALVARIO
 			// together in one message.
 			try
 			{
-				chkBTPFarbenBereichInvertiert.Checked = intWert[7] != 0;// Panel "Farben"
-				nUDTPFarbenRot.Value             = intWert[8];
-				nUDTPFarbenGruen.Value           = intWert[9];
-				nUDTPFarbenBlau.Value            = intWert[10];
-				nUDTPFarbenRotFaktor.Value       = (decimal)dblWert[17];
-				nUDTPFarbenGruenFaktor.Value     = (decimal)dblWert[18];
-				nUDTPFarbenBlauFaktor.Value      = (decimal)dblWert[19];
-				nUDFarbenPlaetze.Value           = intWert[68];
+				chkBTPFarbenBereichInvertiert.Checked = intWert[(int)eniW.TPFarbenokInvertieren] != 0;// Panel "Farben"
+				nUDTPFarbenRot.Value             = intWert[(int)eniW.TPFarbeRot];
+				nUDTPFarbenGruen.Value           = intWert[(int)eniW.TPFarbeGruen];
+				nUDTPFarbenBlau.Value            = intWert[(int)eniW.TPFarbeBlau];
+				nUDTPFarbenRotFaktor.Value       = (decimal)dblWert[(int)enW.TPFarbeRotExponent];
+				nUDTPFarbenGruenFaktor.Value     = (decimal)dblWert[(int)enW.TPFarbeGruenExponent];
+				nUDTPFarbenBlauFaktor.Value      = (decimal)dblWert[(int)enW.TPFarbeBlauExponent];
+				nUDFarbenPlaetze.Value           = intWert[(int)eniW.TPFarbePlaetze];
 			}
 			catch	{ fehlerstelle += "Farbe\r\n"; }
 			try
 			{	
-				nUDTPVerlaufVon.Value                = intWert[11];	// Panel "Verlauf"
-				nUDTPVerlaufBis.Value                = intWert[12];
-				chkBTPVerlaufOK.Checked              = intWert[13] != 0;
-				chkBVerlaufUeberInvertieren.Checked  = intWert[14] != 0;
-				trBTPVerlaufVonRot.Value             = intWert[15];
-				trBTPVerlaufVonGruen.Value           = intWert[16];
-				trBTPVerlaufVonBlau.Value            = intWert[17];
-				trBTPVerlaufVonHell.Value            = intWert[18];
-				trBTPVerlaufUeberRot.Value           = intWert[19];
-				trBTPVerlaufUeberGruen.Value         = intWert[20];
-				trBTPVerlaufUeberBlau.Value          = intWert[21];
-				trBTPVerlaufUeberHell.Value          = intWert[22];
-				trBTPVerlaufBisRot.Value             = intWert[23];
-				trBTPVerlaufBisGruen.Value           = intWert[24];
-				trBTPVerlaufBisBlau.Value            = intWert[25];
-				trBTPVerlaufBisHell.Value            = intWert[26];
+				nUDTPVerlaufVon.Value                = intWert[(int)eniW.TPVerlaufVon];	// Panel "Verlauf"
+				nUDTPVerlaufBis.Value                = intWert[(int)eniW.TPVerlaufBis];
+				chkBTPVerlaufOK.Checked              = intWert[(int)eniW.TPVerlaufokUeberFarbe] != 0;
+				chkBVerlaufUeberInvertieren.Checked  = intWert[(int)eniW.TPVerlaufokInvertieren] != 0;
+				trBTPVerlaufVonRot.Value             = intWert[(int)eniW.TPVerlaufVonRot];
+				trBTPVerlaufVonGruen.Value           = intWert[(int)eniW.TPVerlaufVonGruen];
+				trBTPVerlaufVonBlau.Value            = intWert[(int)eniW.TPVerlaufVonBlau];
+				trBTPVerlaufVonHell.Value            = intWert[(int)eniW.TPVerlaufVonHell];
+				trBTPVerlaufUeberRot.Value           = intWert[(int)eniW.TPVerlaufUeberRot];
+				trBTPVerlaufUeberGruen.Value         = intWert[(int)eniW.TPVerlaufUeberGruen];
+				trBTPVerlaufUeberBlau.Value          = intWert[(int)eniW.TPVerlaufUeberBlau];
+				trBTPVerlaufUeberHell.Value          = intWert[(int)eniW.TPVerlaufUeberHell];
+				trBTPVerlaufBisRot.Value             = intWert[(int)eniW.TPVerlaufBisRot];
+				trBTPVerlaufBisGruen.Value           = intWert[(int)eniW.TPVerlaufBisGruen];
+				trBTPVerlaufBisBlau.Value            = intWert[(int)eniW.TPVerlaufBisBlau];
+				trBTPVerlaufBisHell.Value            = intWert[(int)eniW.TPVerlaufBisHell];
 			}
 			catch	{ fehlerstelle += "Verlauf\r\n"; }
 			try
 			{
-				nUDTPOptionenAllgemeinIterationen.Value = intWert[27];	// Panel "Optionen"
+				nUDTPOptionenAllgemeinIterationen.Value = intWert[(int)eniW.TPOptionenIterationen];	// Panel "Optionen"
 				// Both escape limits are raised to at least 2 before they reach the controls. A
 				// value of 1.5 is stored back as 2.
-				if (dblWert[30] < 2)
-					dblWert[30] = 2;
-				if (dblWert[29] < 2)
-					dblWert[29] = 2;
+				if (dblWert[(int)enW.Kerngrenze] < 2)
+					dblWert[(int)enW.Kerngrenze] = 2;
+				if (dblWert[(int)enW.Randgrenze] < 2)
+					dblWert[(int)enW.Randgrenze] = 2;
 				
 				// The core limit's handler may raise the edge limit and its slot, so the stored edge
 				// limit is read first.
-				decimal Randgrenze = (decimal)dblWert[29];
-				nUDTPOptionenAllgemeinKerngrenze.Value  = (decimal)dblWert[30];
+				decimal Randgrenze = (decimal)dblWert[(int)enW.Randgrenze];
+				nUDTPOptionenAllgemeinKerngrenze.Value  = (decimal)dblWert[(int)enW.Kerngrenze];
 				nUDTPOptionenAllgemeinRandgrenze.Value  = Randgrenze;
 				
-				nUDTPOptionenKernFarbstufen.Value       = intWert[29];
-				nUDTPOptionenKernStartfarbe.Value       = intWert[30];
+				nUDTPOptionenKernFarbstufen.Value       = intWert[(int)eniW.TPOptionenKernFarbstufen];
+				nUDTPOptionenKernStartfarbe.Value       = intWert[(int)eniW.TPOptionenKernStartfarbe];
 				
-				nUDTPOptionenRandFarbstufen.Value       = intWert[31];
-				nUDTPOptionenRandStartfarbe.Value       = intWert[cIteratMin];
+				nUDTPOptionenRandFarbstufen.Value       = intWert[(int)eniW.TPOptionenRandFarbstufen];
+				nUDTPOptionenRandStartfarbe.Value       = intWert[(int)eniW.TPOptionenRandStartfarbe];
 				
-				nUDTPOptionenAllgemeinFolgenFaktorC.Value  = (decimal)dblWert[15];
-				nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = (decimal)dblWert[16];
-				nUDTPOptionenAllgemeinBildfaktor.Value     = (decimal)dblWert[20];
+				nUDTPOptionenAllgemeinFolgenFaktorC.Value  = (decimal)dblWert[(int)enW.FolgenFaktorC];
+				nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = (decimal)dblWert[(int)enW.FolgenFaktorZ0];
+				nUDTPOptionenAllgemeinBildfaktor.Value     = (decimal)dblWert[(int)enW.TPOptionenBildfaktor];
 			}
 			catch	{ fehlerstelle += "Optionen\r\n"; }
 
 			try
 			{
-				chkBtPErzeugungInklKern.Checked      = intWert[cDoublewerte] != 0;	// Panel "Erzeugung"
-				chkBtPErzeugungInklRand.Checked      = intWert[41] != 0;
-				chkBtPErzeugungRandfarbeInvert.Checked  = intWert[67] != 0;
-				chkBtPErzeugungKernfarbeInvert.Checked  = intWert[66] != 0;
-				chkBtPErzeugungJuliamenge.Checked    = intWert[42] != 0;
+				chkBtPErzeugungInklKern.Checked      = intWert[(int)eniW.GrpErzeugungokKern] != 0;	// Panel "Erzeugung"
+				chkBtPErzeugungInklRand.Checked      = intWert[(int)eniW.GrpErzeugungokRand] != 0;
+				chkBtPErzeugungRandfarbeInvert.Checked  = intWert[(int)eniW.GrpErzeugungokRandInvert] != 0;
+				chkBtPErzeugungKernfarbeInvert.Checked  = intWert[(int)eniW.GrpErzeugungokKernInvert] != 0;
+				chkBtPErzeugungJuliamenge.Checked    = intWert[(int)eniW.GrpErzeugungokJulia] != 0;
 				// The integer exponent slot is raised to the control's minimum before it is
 				// assigned. A positive double in slot 31, read before the control's handler
 				// overwrites it, then overrides it. BilddatenUebernehmen always writes 0 into slot
 				// 43, so its own saves rely on slot 31.
-				double Exponent = dblWert[31];
-				if (intWert[43] < nUDErzeugungExponent.Minimum)
-					intWert[43] = (int)nUDErzeugungExponent.Minimum;
-				nUDErzeugungExponent.Value = intWert[43];
+				double Exponent = dblWert[(int)enW.Exponent];
+				if (intWert[(int)eniW.GrpErzeugungExponent] < nUDErzeugungExponent.Minimum)
+					intWert[(int)eniW.GrpErzeugungExponent] = (int)nUDErzeugungExponent.Minimum;
+				nUDErzeugungExponent.Value = intWert[(int)eniW.GrpErzeugungExponent];
 				if (Exponent > 0)
 					nUDErzeugungExponent.Value = (decimal)Exponent;
 			}
@@ -261,54 +261,54 @@ namespace GALVARIO
 					// Parameter sets that carry no formula number (slot 65 is 0) fall back to the
 					// old one-flag-per-formula slots. When several flags are set, the last match
 					// wins, so flag 62 beats flag 63.
-					if (intWert[65] == 0)	// Panel "Formeln"
+					if (intWert[(int)eniW.GrpFormelIndex] == 0)	// Panel "Formeln"
 					{
-						if (intWert[63] != 0) intWert[65] = 1;
-						if (intWert[64] != 0) intWert[65] = 2;
-						if (intWert[60] != 0) intWert[65] = 3;
-						if (intWert[61] != 0) intWert[65] = 4;
-						if (intWert[62] != 0) intWert[65] = 5;
+						if (intWert[(int)eniW.GrpFormelokQuat] != 0) intWert[(int)eniW.GrpFormelIndex] = 1;
+						if (intWert[(int)eniW.GrpFormelokCliff] != 0) intWert[(int)eniW.GrpFormelIndex] = 2;
+						if (intWert[(int)eniW.GrpFormelokSin] != 0) intWert[(int)eniW.GrpFormelIndex] = 3;
+						if (intWert[(int)eniW.GrpFormelokCos] != 0) intWert[(int)eniW.GrpFormelIndex] = 4;
+						if (intWert[(int)eniW.GrpFormelokTan] != 0) intWert[(int)eniW.GrpFormelIndex] = 5;
 					}
 					// If no flag is set either, formula 1 is used. This keeps SelectedIndex at 0
 					// or above.
-					if (intWert[65] == 0) intWert[65] = 1;
+					if (intWert[(int)eniW.GrpFormelIndex] == 0) intWert[(int)eniW.GrpFormelIndex] = 1;
 					// Numbers above 12 belong to plugin formulas. If the list has fewer entries
 					// than the stored number, formula 1 is used and the user is told that no
 					// plugins are loaded. Otherwise the stored plugin entry is kept, with a hint
 					// that its formula must be taken over.
-					if (intWert[65] > 12) 
-						if (cmbBFormeln.Items.Count < intWert[65])
+					if (intWert[(int)eniW.GrpFormelIndex] > 12) 
+						if (cmbBFormeln.Items.Count < intWert[(int)eniW.GrpFormelIndex])
 						{
-							intWert[65] = 1;
-							MessageBox.Show("Diese Galvarioe ist mit dem Plugin\r\n\r\n" + strWert[6] +nZ+ strWert[7] +"\r\n\r\nberechnet worden."+
+							intWert[(int)eniW.GrpFormelIndex] = 1;
+							MessageBox.Show("Diese Galvarioe ist mit dem Plugin\r\n\r\n" + strWert[(int)ensW.strGalvarioPlugin] +nZ+ strWert[(int)ensW.strGalvarioPluginFormel] +"\r\n\r\nberechnet worden."+
 								"\r\nZur Zeit sind keine Plugins geladen!","Plugin-Hinweis",MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
-						else MessageBox.Show("Diese Galvarioe ist mit dem Plugin\r\n\r\n" + strWert[6] +nZ+ strWert[7] +
+						else MessageBox.Show("Diese Galvarioe ist mit dem Plugin\r\n\r\n" + strWert[(int)ensW.strGalvarioPlugin] +nZ+ strWert[(int)ensW.strGalvarioPluginFormel] +
 							"\r\n\r\nberechnet worden. Zur Neuberechnung\r\nmuss die Formel dieses Plugins\r\nübernommen werden.",
 							"Plugin-Hinweis",MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					// Formula numbers are 1-based and combo indices are 0-based, so formula 3
 					// selects index 2.
-					cmbBFormeln.SelectedIndex = intWert[65] - 1;
+					cmbBFormeln.SelectedIndex = intWert[(int)eniW.GrpFormelIndex] - 1;
 				}
 			catch	{ fehlerstelle += "Formel\r\n"; }
 			try
 			{
-				okRandfarbTabelle       = intWert[44] != 0;		// Panel "Farben"
-				RandFarbseiteAktuell   = intWert[45];
-				RandFarbbereichStart    = intWert[46];
-				RandFarbbereichEnde     = intWert[47];
-				KernFarbseiteAktuell   = intWert[48];
-				KernFarbbereichStart    = intWert[49];
-				KernFarbbereichEnde     = intWert[50];
-				RKFarbseiteAktuell     = intWert[51];
-				RKFarbbereichStart      = intWert[52];
-				RKFarbbereichEnde       = intWert[53];
+				okRandfarbTabelle       = intWert[(int)eniW.GrpFarbtabelleokRand] != 0;		// Panel "Farben"
+				RandFarbseiteAktuell   = intWert[(int)eniW.GrpFarbtabelleRandSeite];
+				RandFarbbereichStart    = intWert[(int)eniW.GrpFarbtabelleRandVon];
+				RandFarbbereichEnde     = intWert[(int)eniW.GrpFarbtabelleRandBis];
+				KernFarbseiteAktuell   = intWert[(int)eniW.GrpFarbtabelleKernSeite];
+				KernFarbbereichStart    = intWert[(int)eniW.GrpFarbtabelleKernVon];
+				KernFarbbereichEnde     = intWert[(int)eniW.GrpFarbtabelleKernBis];
+				RKFarbseiteAktuell     = intWert[(int)eniW.GrpFarbtabelleRKSeite];
+				RKFarbbereichStart      = intWert[(int)eniW.GrpFarbtabelleRKVon];
+				RKFarbbereichEnde       = intWert[(int)eniW.GrpFarbtabelleRKBis];
 			}
 			catch	{ fehlerstelle += "Farbtabelle\r\n"; }
 			try
 			{
-				Bildbreite                 = intWert[54];
-				Bildhoehe                  = intWert[55];
+				Bildbreite                 = intWert[(int)eniW.Bildbreite];
+				Bildhoehe                  = intWert[(int)eniW.Bildhoehe];
 				// The picture box takes the stored image size, so painting addresses the bitmap
 				// pixel for pixel.
 				picBild.Width              = Bildbreite;
@@ -329,10 +329,10 @@ namespace GALVARIO
 			// loaded region alone.
 			UebergebeQuaternionParameter();
 
-			raDAusschnitt.X      = dblWert[ 6];
-			raDAusschnitt.Y      = dblWert[ 7];
-			raDAusschnitt.Width  = dblWert[ 3];
-			raDAusschnitt.Height = dblWert[ 8];
+			raDAusschnitt.X      = dblWert[(int)enW.aktLinksObenX];
+			raDAusschnitt.Y      = dblWert[(int)enW.aktLinksObenY];
+			raDAusschnitt.Width  = dblWert[(int)enW.aktBreite];
+			raDAusschnitt.Height = dblWert[(int)enW.aktHoehe];
 			BerechneAktuelleKoordinaten(raDAusschnitt);
 
 			raDAusschnittNeu     = raDLeer;
@@ -347,24 +347,24 @@ namespace GALVARIO
 		}
 		private void UebergebeKoordinatenTexte()
 		{
-			txtBKoordinatenMandelbrotZentrumReal.Text         = DoubleOhneNullen(dblWert[ 1]);	// Panel "Mandelbrot"
-			txtBKoordinatenMandelbrotZentrumImaginaer.Text    = DoubleOhneNullen(dblWert[ 2]);
-			txtBKoordinatenMandelbrotBreite.Text              = DoubleOhneNullen(dblWert[ 3]);
-		    lblKoordinatenMandelbrotHoehe.Text                = DoubleOhneNullen(dblWert[ 8]);
-			txtBKoordinatenMandelbrotFaktor.Text              = DoubleOhneNullen(dblWert[ 9]);
+			txtBKoordinatenMandelbrotZentrumReal.Text         = DoubleOhneNullen(dblWert[(int)enW.aktZentrumX]);	// Panel "Mandelbrot"
+			txtBKoordinatenMandelbrotZentrumImaginaer.Text    = DoubleOhneNullen(dblWert[(int)enW.aktZentrumY]);
+			txtBKoordinatenMandelbrotBreite.Text              = DoubleOhneNullen(dblWert[(int)enW.aktBreite]);
+		    lblKoordinatenMandelbrotHoehe.Text                = DoubleOhneNullen(dblWert[(int)enW.aktHoehe]);
+			txtBKoordinatenMandelbrotFaktor.Text              = DoubleOhneNullen(dblWert[(int)enW.aktFaktor]);
 			
-			txtBJuliaKonstanteRealteil.Text                   = DoubleOhneNullen(dblWert[ 4]);
-			txtBJuliaKonstanteImaginaerteil.Text              = DoubleOhneNullen(dblWert[ 5]);
+			txtBJuliaKonstanteRealteil.Text                   = DoubleOhneNullen(dblWert[(int)enW.JuliaRe]);
+			txtBJuliaKonstanteImaginaerteil.Text              = DoubleOhneNullen(dblWert[(int)enW.JuliaIm]);
 		}
 		private void UebernehmeKoordinatenTexte()
 		{
-			dblWert[ 1] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotZentrumReal.Text));
-			dblWert[ 2] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotZentrumImaginaer.Text));
-			dblWert[ 3] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotBreite.Text));
-			dblWert[ 8] = Convert.ToDouble(NurZiffern(lblKoordinatenMandelbrotHoehe.Text));
-			dblWert[ 9] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotFaktor.Text));
-			dblWert[ 4] = Convert.ToDouble(NurZiffern(txtBJuliaKonstanteRealteil.Text));
-			dblWert[ 5] = Convert.ToDouble(NurZiffern(txtBJuliaKonstanteImaginaerteil.Text));
+			dblWert[(int)enW.aktZentrumX] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotZentrumReal.Text));
+			dblWert[(int)enW.aktZentrumY] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotZentrumImaginaer.Text));
+			dblWert[(int)enW.aktBreite] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotBreite.Text));
+			dblWert[(int)enW.aktHoehe] = Convert.ToDouble(NurZiffern(lblKoordinatenMandelbrotHoehe.Text));
+			dblWert[(int)enW.aktFaktor] = Convert.ToDouble(NurZiffern(txtBKoordinatenMandelbrotFaktor.Text));
+			dblWert[(int)enW.JuliaRe] = Convert.ToDouble(NurZiffern(txtBJuliaKonstanteRealteil.Text));
+			dblWert[(int)enW.JuliaIm] = Convert.ToDouble(NurZiffern(txtBJuliaKonstanteImaginaerteil.Text));
 		}
 		private void InitProgrammdaten()
 		{
@@ -385,8 +385,8 @@ namespace GALVARIO
 			chkBtPErzeugungJuliamenge.Checked   = okErzeugungJulia;
 
 			FolgenFaktorReset();
-			dblWert[31]                         = 2;
-			nUDErzeugungExponent.Value          = (decimal)dblWert[31];
+			dblWert[(int)enW.Exponent]                         = 2;
+			nUDErzeugungExponent.Value          = (decimal)dblWert[(int)enW.Exponent];
 
 			okRandfarbTabelle                   = false;
 			chkBTPSpeichernachfrage.Checked     = true;
@@ -668,15 +668,15 @@ namespace GALVARIO
 			   // Slot 56 toggles the crosshair. The flag is set before ZeichneFadenkreuz runs in
 			   // both branches, so the drawing call sees the new state. Tooltips stay off while
 			   // the crosshair is on.
-			   case 17: if (intWert[56] == 0)
+			   case 17: if (intWert[(int)eniW.Fadenkreuz] == 0)
 					    {
-						    intWert[56]       = 1;
+						    intWert[(int)eniW.Fadenkreuz]       = 1;
 						    toolTipM.Active      = false;
 						    ZeichneFadenkreuz();
 					    }
 					    else
 					    {
-						    intWert[56]       = 0;
+						    intWert[(int)eniW.Fadenkreuz]       = 0;
 						    ZeichneFadenkreuz();
 						    toolTipM.Active      = true;
 					    }

@@ -78,7 +78,7 @@ namespace GALVARIO
 
 		private void nUDFarbenPlaetze_ValueChanged(object sender, EventArgs e)
 		{
-			intWert[68] = (int)nUDFarbenPlaetze.Value;
+			intWert[(int)eniW.TPFarbePlaetze] = (int)nUDFarbenPlaetze.Value;
 		}
 
 		// Schieberegler und Zahlenfeld folgen einander; ein Faktor-Regler 0..35 steht für 0,0..3,5.

@@ -123,38 +123,38 @@ namespace GALVARIO
 			intWert						= new int[cIntegerwerte];
 			strWert						= new string[10];
 
-			strWert[0]					= strProgrammName;
-			strWert[1]					= strCopyright;
-			strWert[2]					= "Version" + strVersionsNr;
-			strWert[3]					= "Datendatei";
-			strWert[4]					= strGALVARIOName;
+			strWert[(int)ensW.strProgrammName] = strProgrammName;
+			strWert[(int)ensW.strCopyright] = strCopyright;
+			strWert[(int)ensW.strVersionVersNr] = "Version" + strVersionsNr;
+			strWert[(int)ensW.Datendatei] = "Datendatei";
+			strWert[(int)ensW.strGALVARIOName] = strGALVARIOName;
 
-			dblWert[11]					= -0.7000000000000002;		//Reellwert des Kenzentrums
-			dblWert[12]					= 0;		//Imaginärwert des Kenzentrums
-			dblWert[13]					= cfStartDX;	//Horizontale Startbreite des zu zeichnenden Mandelbrot-/Juliabildes
-			intWert[54]					= Bildbreite;
-			intWert[55]					= Bildhoehe;
+			dblWert[(int)enW.UrZentrumX] = cfStartX + cfStartDX / 2.0;		//Reellwert des Kenzentrums
+			dblWert[(int)enW.UrZentrumY] = 0;		//Imaginärwert des Kenzentrums
+			dblWert[(int)enW.UrBreite] = cfStartDX;	//Horizontale Startbreite des zu zeichnenden Mandelbrot-/Juliabildes
+			intWert[(int)eniW.Bildbreite] = Bildbreite;
+			intWert[(int)eniW.Bildhoehe] = Bildhoehe;
 
 			UrHoehe(); // Berechnet dY. 
 
-			dblWert[9]					= 1;	    //Mit dem Zoomfaktor ist auch eine Ausschnittvergrößerung möglich.
+			dblWert[(int)enW.aktFaktor] = 1;	    //Mit dem Zoomfaktor ist auch eine Ausschnittvergrößerung möglich.
 
-			dblWert[4]					= 0.2512;	//Juliakonstazente, Realteil   
-			dblWert[5]					= 0;		//Juliakonstazente, Imaginärteil
-			dblWert[25]					= 0.2512;	//Juliakonstazente, Realteil  
-			dblWert[26]					= 0;		//Juliakonstazente, Imaginärteil
+			dblWert[(int)enW.JuliaRe] = 0.2512;	//Juliakonstazente, Realteil   
+			dblWert[(int)enW.JuliaIm] = 0;		//Juliakonstazente, Imaginärteil
+			dblWert[(int)enW.JuliaStartRe] = 0.2512;	//Juliakonstazente, Realteil  
+			dblWert[(int)enW.JuliaStartIm] = 0;		//Juliakonstazente, Imaginärteil
 
-			dblWert[21]					= 0;		//Besshintergrund (25,10)
-			dblWert[22]					= 0;		//Besshintergrund
+			dblWert[(int)enW.JuliaDeltaRe] = 0;		//Besshintergrund (25,10)
+			dblWert[(int)enW.JuliaDeltaIm] = 0;		//Besshintergrund
 
-			dblWert[0]					= 0;		//Potenz bei der Mandelbrotformel Zk+1 = Zk^potenz + C.
+			dblWert[(int)enW.aktModus] = 0;		//Mandelbrotmenge, 1 für die Juliamenge.
 
-			dblWert[30]					= 2;		//RK Radius- oder Kernkreis. 
+			dblWert[(int)enW.Kerngrenze] = cKernGrenze;		//RK Radius- oder Kernkreis. 
 
-			intWert[27]					= 256;		//Anzahl der diskreten Farbschritte (Stufen)
-			intWert[29]					= cKernFarbstufenStart;
+			intWert[(int)eniW.TPOptionenIterationen] = cIteratStart;		//Anzahl der diskreten Farbschritte (Stufen)
+			intWert[(int)eniW.TPOptionenKernFarbstufen] = cKernFarbstufenStart;
 
-			intWert[31]					= cRandFarbstufenStart;        //Offsetwert für den Besshintergrund, um die erste   
+			intWert[(int)eniW.TPOptionenRandFarbstufen] = cRandFarbstufenStart;        //Offsetwert für den Besshintergrund, um die erste   
 					//Farbtafel nicht mitverwenden zu müssen.
 
 			RandFarben					= new int[4096];		//Die Farbenstufen werden gleich am Programmstart  
@@ -173,10 +173,10 @@ namespace GALVARIO
 			UrBildgroesse();
 			BildNeuFarbeSetzen(0, 0, 0);
 
-			txtBJuliaKonstanteRealteil.Text   = DoubleOhneNullen(dblWert[4]);	
-			txtBJuliaKonstanteImaginaerteil.Text = DoubleOhneNullen(dblWert[5]);
+			txtBJuliaKonstanteRealteil.Text   = DoubleOhneNullen(dblWert[(int)enW.JuliaRe]);	
+			txtBJuliaKonstanteImaginaerteil.Text = DoubleOhneNullen(dblWert[(int)enW.JuliaIm]);
 
-			raDAusschnitt				= FRechteckAusFZentrum(dblWert[11], dblWert[12], dblWert[13], dblWert[10]);
+			raDAusschnitt				= FRechteckAusFZentrum(dblWert[(int)enW.UrZentrumX], dblWert[(int)enW.UrZentrumY], dblWert[(int)enW.UrBreite], dblWert[(int)enW.SeitenVerhaeltnis]);
 			BerechneAktuelleKoordinaten(raDAusschnitt);
 
 			raDAusschnittNeu			= raDLeer;

@@ -17,18 +17,18 @@ namespace GALVARIO
 		private void BerechneAktuelleKoordinaten(RectangleD raD)
 		{
 			this.kmpZentrum = this.kmpZentrumAusFRechteck(raD);
-			this.dblWert[1] = this.kmpZentrum.Re;
-			this.dblWert[2] = this.kmpZentrum.Im;
-			this.dblWert[3] = raD.Width;
-			this.dblWert[8] = raD.Height;
-			this.dblWert[9] = this.dblWert[13] / this.dblWert[3];
-			this.dblWert[6] = raD.X;
-			this.dblWert[7] = raD.Y;
-			this.txtBKoordinatenMandelbrotZentrumReal.Text = this.DoubleOhneNullen(this.dblWert[1]);
-			this.txtBKoordinatenMandelbrotZentrumImaginaer.Text = this.DoubleOhneNullen(this.dblWert[2]);
-			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(this.dblWert[3]);
-			this.lblKoordinatenMandelbrotHoehe.Text = this.DoubleOhneNullen(this.dblWert[8]);
-			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[9]);
+			this.dblWert[(int)enW.aktZentrumX] = this.kmpZentrum.Re;
+			this.dblWert[(int)enW.aktZentrumY] = this.kmpZentrum.Im;
+			this.dblWert[(int)enW.aktBreite] = raD.Width;
+			this.dblWert[(int)enW.aktHoehe] = raD.Height;
+			this.dblWert[(int)enW.aktFaktor] = this.dblWert[(int)enW.UrBreite] / this.dblWert[(int)enW.aktBreite];
+			this.dblWert[(int)enW.aktLinksObenX] = raD.X;
+			this.dblWert[(int)enW.aktLinksObenY] = raD.Y;
+			this.txtBKoordinatenMandelbrotZentrumReal.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktZentrumX]);
+			this.txtBKoordinatenMandelbrotZentrumImaginaer.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktZentrumY]);
+			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktBreite]);
+			this.lblKoordinatenMandelbrotHoehe.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktHoehe]);
+			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktFaktor]);
 		}
 
 		private void btnKoordinatenMandelbrotAlles_Click(object sender, EventArgs e)
@@ -41,32 +41,32 @@ namespace GALVARIO
 				num = cfStartDX;
 			}
 			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(num);
-			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)), this.dblWert[10]);
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)), this.dblWert[(int)enW.SeitenVerhaeltnis]);
 			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
 			this.Mandelbrot(1);
 		}
 
 		private void btnKoordinatenMandelbrotFaktor_Click(object sender, EventArgs e)
 		{
-			this.dblWert[9] = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotFaktor.Text)));
+			this.dblWert[(int)enW.aktFaktor] = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotFaktor.Text)));
 			// A factor of zero is replaced by 1 because the width is computed as dblWert[13]
 			// divided by the factor.
-			if (this.dblWert[9] == 0.0)
+			if (this.dblWert[(int)enW.aktFaktor] == 0.0)
 			{
-				this.dblWert[9] = 1.0;
+				this.dblWert[(int)enW.aktFaktor] = 1.0;
 			}
 			// The width comes from the factor, the inverse of the calculation in
 			// BerechneAktuelleKoordinaten.
-			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[13] / this.dblWert[9], this.dblWert[10]);
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[(int)enW.UrBreite] / this.dblWert[(int)enW.aktFaktor], this.dblWert[(int)enW.SeitenVerhaeltnis]);
 			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
 			this.Mandelbrot(1);
 		}
 
 		private void btnKoordinatenMandelbrotFaktor1_Click(object sender, EventArgs e)
 		{
-			this.dblWert[9] = 1.0;
-			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[9]);
-			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[13] / this.dblWert[9], this.dblWert[10]);
+			this.dblWert[(int)enW.aktFaktor] = 1.0;
+			this.txtBKoordinatenMandelbrotFaktor.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.aktFaktor]);
+			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), this.dblWert[(int)enW.UrBreite] / this.dblWert[(int)enW.aktFaktor], this.dblWert[(int)enW.SeitenVerhaeltnis]);
 			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
 			this.Mandelbrot(1);
 		}
@@ -171,141 +171,141 @@ namespace GALVARIO
 
 		private void btnJuliaUebernehmenUrzentrum_Click(object sender, EventArgs e)
 		{
-			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
-			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[(int)enW.JuliaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 			this.KoordinatenJuliaUebernehmen(0);
 		}
 
 		private void btnJuliaUebernehmenAktuell_Click(object sender, EventArgs e)
 		{
-			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
-			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[(int)enW.JuliaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 			this.KoordinatenJuliaUebernehmen(1);
 		}
 
 		private void btnJuliaKonstanteRealteilNull_Click(object sender, EventArgs e)
 		{
-			this.dblWert[4] = 0.0;
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.dblWert[(int)enW.JuliaRe] = 0.0;
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
 		}
 
 		private void btnJuliaKonstanteRealteilStart_Click(object sender, EventArgs e)
 		{
-			this.dblWert[4] = this.dblWert[25];
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.dblWert[(int)enW.JuliaRe] = this.dblWert[(int)enW.JuliaStartRe];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
 		}
 
 		private void btnJuliaKonstanteImaginaerteilNull_Click(object sender, EventArgs e)
 		{
-			this.dblWert[5] = 0.0;
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaIm] = 0.0;
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 		}
 
 		private void btnJuliaKonstanteImaginaerteilStart_Click(object sender, EventArgs e)
 		{
-			this.dblWert[5] = this.dblWert[26];
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaIm] = this.dblWert[(int)enW.JuliaStartIm];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 		}
 
 		private void btnJuliaDeltaRealteilNull_Click(object sender, EventArgs e)
 		{
-			this.dblWert[21] = 0.0;
-			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+			this.dblWert[(int)enW.JuliaDeltaRe] = 0.0;
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaRe]);
 		}
 
 		private void btnJuliaDeltaImaginaerteilNull_Click(object sender, EventArgs e)
 		{
-			this.dblWert[22] = 0.0;
-			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			this.dblWert[(int)enW.JuliaDeltaIm] = 0.0;
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaIm]);
 		}
 
 		private void btnJuliaDeltaRealteilStart_Click(object sender, EventArgs e)
 		{
-			this.dblWert[21] = this.dblWert[27];
-			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
+			this.dblWert[(int)enW.JuliaDeltaRe] = this.dblWert[(int)enW.JuliaStartDeltaRe];
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaRe]);
 		}
 
 		private void btnJuliaDeltaImaginaerteilStart_Click(object sender, EventArgs e)
 		{
-			this.dblWert[22] = this.dblWert[28];
-			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			this.dblWert[(int)enW.JuliaDeltaIm] = this.dblWert[(int)enW.JuliaStartDeltaIm];
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaIm]);
 		}
 
 		private void btnJuliaDeltaRealteilPlus_Click(object sender, EventArgs e)
 		{
-			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
-			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
-			this.dblWert[4] += this.dblWert[21];
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.dblWert[(int)enW.JuliaDeltaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaRe]);
+			this.dblWert[(int)enW.JuliaRe] += this.dblWert[(int)enW.JuliaDeltaRe];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
 		}
 
 		private void btnJuliaDeltaRealteilMinus_Click(object sender, EventArgs e)
 		{
-			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
-			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
-			this.dblWert[4] -= this.dblWert[21];
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
+			this.dblWert[(int)enW.JuliaDeltaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaRe]);
+			this.dblWert[(int)enW.JuliaRe] -= this.dblWert[(int)enW.JuliaDeltaRe];
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
 		}
 
 		private void btnJuliaDeltaImaginaerteilPlus_Click(object sender, EventArgs e)
 		{
-			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
-			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
-			this.dblWert[5] += this.dblWert[22];
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaDeltaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaIm]);
+			this.dblWert[(int)enW.JuliaIm] += this.dblWert[(int)enW.JuliaDeltaIm];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 		}
 
 		private void btnJuliaDeltaImaginaerteilMinus_Click(object sender, EventArgs e)
 		{
-			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
-			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
-			this.dblWert[5] -= this.dblWert[22];
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
+			this.dblWert[(int)enW.JuliaDeltaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaIm]);
+			this.dblWert[(int)enW.JuliaIm] -= this.dblWert[(int)enW.JuliaDeltaIm];
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
 		}
 
 		private void JuliawerteUebernehmen()
 		{
-			this.dblWert[4] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
-			this.dblWert[5] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
-			this.dblWert[21] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
-			this.dblWert[22] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
-			this.dblWert[23] = (double)this.nUDJuliaDeltaRealteilFaktor.Value;
-			this.dblWert[24] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Value;
-			this.intWert[57] = (int)this.nUDJuliaBildfolgeBildzahl.Value;
-			this.intWert[58] = (int)this.nUDJuliaBildfolgeBildnummer.Value;
-			this.intWert[59] = (this.chkBJuliaBildfolgeSpeichern.Checked ? 1 : 0);
+			this.dblWert[(int)enW.JuliaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteRealteil.Text));
+			this.dblWert[(int)enW.JuliaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaKonstanteImaginaerteil.Text));
+			this.dblWert[(int)enW.JuliaDeltaRe] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaRealteil.Text));
+			this.dblWert[(int)enW.JuliaDeltaIm] = Convert.ToDouble(this.NurZiffern(this.txtBJuliaDeltaImaginaerteil.Text));
+			this.dblWert[(int)enW.JuliaDeltaReFaktor] = (double)this.nUDJuliaDeltaRealteilFaktor.Value;
+			this.dblWert[(int)enW.JuliaDeltaImFaktor] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Value;
+			this.intWert[(int)eniW.JuliaBildzahl] = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			this.intWert[(int)eniW.JuliaBildnummer] = (int)this.nUDJuliaBildfolgeBildnummer.Value;
+			this.intWert[(int)eniW.JuliaBildfolgeSpeichern] = (this.chkBJuliaBildfolgeSpeichern.Checked ? 1 : 0);
 		}
 
 		private void JuliawerteUebergeben()
 		{
-			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[4]);
-			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[5]);
-			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[21]);
-			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[22]);
+			this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaRe]);
+			this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaIm]);
+			this.txtBJuliaDeltaRealteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaRe]);
+			this.txtBJuliaDeltaImaginaerteil.Text = this.DoubleOhneNullen(this.dblWert[(int)enW.JuliaDeltaIm]);
 			// Each factor is raised to its spinner's minimum before assignment, because
 			// NumericUpDown rejects a Value below Minimum with an exception.
-			if (this.dblWert[23] < (double)this.nUDJuliaDeltaRealteilFaktor.Minimum)
+			if (this.dblWert[(int)enW.JuliaDeltaReFaktor] < (double)this.nUDJuliaDeltaRealteilFaktor.Minimum)
 			{
-				this.dblWert[23] = (double)this.nUDJuliaDeltaRealteilFaktor.Minimum;
+				this.dblWert[(int)enW.JuliaDeltaReFaktor] = (double)this.nUDJuliaDeltaRealteilFaktor.Minimum;
 			}
-			if (this.dblWert[24] < (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum)
+			if (this.dblWert[(int)enW.JuliaDeltaImFaktor] < (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum)
 			{
-				this.dblWert[24] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum;
+				this.dblWert[(int)enW.JuliaDeltaImFaktor] = (double)this.nUDJuliaDeltaImaginaerteilFaktor.Minimum;
 			}
-			this.nUDJuliaDeltaRealteilFaktor.Value = (decimal)this.dblWert[23];
-			this.nUDJuliaDeltaImaginaerteilFaktor.Value = (decimal)this.dblWert[24];
-			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)this.intWert[57];
+			this.nUDJuliaDeltaRealteilFaktor.Value = (decimal)this.dblWert[(int)enW.JuliaDeltaReFaktor];
+			this.nUDJuliaDeltaImaginaerteilFaktor.Value = (decimal)this.dblWert[(int)enW.JuliaDeltaImFaktor];
+			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)this.intWert[(int)eniW.JuliaBildzahl];
 			// A picture number below the spinner's minimum restarts at 1.
-			if (this.intWert[58] < (int)this.nUDJuliaBildfolgeBildnummer.Minimum)
+			if (this.intWert[(int)eniW.JuliaBildnummer] < (int)this.nUDJuliaBildfolgeBildnummer.Minimum)
 			{
-				this.intWert[58] = 1;
+				this.intWert[(int)eniW.JuliaBildnummer] = 1;
 			}
-			this.nUDJuliaBildfolgeBildnummer.Value = (decimal)this.intWert[58];
-			this.chkBJuliaBildfolgeSpeichern.Checked = this.intWert[59] != 0;
+			this.nUDJuliaBildfolgeBildnummer.Value = (decimal)this.intWert[(int)eniW.JuliaBildnummer];
+			this.chkBJuliaBildfolgeSpeichern.Checked = this.intWert[(int)eniW.JuliaBildfolgeSpeichern] != 0;
 		}
 
 		private void btnJuliaBildfolgeStart_Click(object sender, EventArgs e)
@@ -347,10 +347,10 @@ namespace GALVARIO
 			}
 			// Stores the starting constant and deltas so the Start buttons can restore them after
 			// the sequence has moved them on.
-			this.dblWert[25] = this.dblWert[4];
-			this.dblWert[26] = this.dblWert[5];
-			this.dblWert[27] = this.dblWert[21];
-			this.dblWert[28] = this.dblWert[22];
+			this.dblWert[(int)enW.JuliaStartRe] = this.dblWert[(int)enW.JuliaRe];
+			this.dblWert[(int)enW.JuliaStartIm] = this.dblWert[(int)enW.JuliaIm];
+			this.dblWert[(int)enW.JuliaStartDeltaRe] = this.dblWert[(int)enW.JuliaDeltaRe];
+			this.dblWert[(int)enW.JuliaStartDeltaIm] = this.dblWert[(int)enW.JuliaDeltaIm];
 			// Each frame is rendered, then saved, then advanced. The delta is multiplied by its
 			// factor before it is added. Example: delta 0,01 and factor 1,1 move the constant by
 			// 0,011 after the first frame.
@@ -385,10 +385,10 @@ namespace GALVARIO
 				{
 					break;
 				}
-				this.dblWert[21] *= this.dblWert[23];
-				this.dblWert[22] *= this.dblWert[24];
-				this.dblWert[4] += this.dblWert[21];
-				this.dblWert[5] += this.dblWert[22];
+				this.dblWert[(int)enW.JuliaDeltaRe] *= this.dblWert[(int)enW.JuliaDeltaReFaktor];
+				this.dblWert[(int)enW.JuliaDeltaIm] *= this.dblWert[(int)enW.JuliaDeltaImFaktor];
+				this.dblWert[(int)enW.JuliaRe] += this.dblWert[(int)enW.JuliaDeltaRe];
+				this.dblWert[(int)enW.JuliaIm] += this.dblWert[(int)enW.JuliaDeltaIm];
 				this.JuliawerteUebergeben();
 				// The picture spinners advance and count down as progress. The original picture
 				// count is restored after the loop.
@@ -548,9 +548,9 @@ namespace GALVARIO
 				this.nUDTPQuaternionB0.Value = new decimal(0);
 				// The default B vector depends on intWert[65]. When it is 2, the 1 sits in the
 				// fourth component instead of the second.
-				this.nUDTPQuaternionB1.Value = ((this.intWert[65] == 2) ? new decimal(0) : new decimal(1));
+				this.nUDTPQuaternionB1.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? new decimal(0) : new decimal(1));
 				this.nUDTPQuaternionB2.Value = new decimal(0);
-				this.nUDTPQuaternionB3.Value = ((this.intWert[65] == 2) ? new decimal(1) : new decimal(0));
+				this.nUDTPQuaternionB3.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? new decimal(1) : new decimal(0));
 				this.nUDTPQuaternionFB0.Value = new decimal(1);
 				this.nUDTPQuaternionFB1.Value = new decimal(1);
 				this.nUDTPQuaternionFB2.Value = new decimal(1);
@@ -574,7 +574,7 @@ namespace GALVARIO
 		{
 			// Writing the clamped count back to the spinner fires this handler again. The equality
 			// test stops that second call.
-			if ((int)this.nUDTPOptionenAllgemeinIterationen.Value != this.intWert[27])
+			if ((int)this.nUDTPOptionenAllgemeinIterationen.Value != this.intWert[(int)eniW.TPOptionenIterationen])
 			{
 				// Only the low five bits are used to tell a spinner step from a typed value. A
 				// multiple of 32 is taken as typed. Otherwise bit 8 separates a step down from a
@@ -584,27 +584,27 @@ namespace GALVARIO
 				int num = (int)this.nUDTPOptionenAllgemeinIterationen.Value & 31;
 				if (num == 0)
 				{
-					this.intWert[27] = (int)this.nUDTPOptionenAllgemeinIterationen.Value;
+					this.intWert[(int)eniW.TPOptionenIterationen] = (int)this.nUDTPOptionenAllgemeinIterationen.Value;
 				}
 				else if ((num & 8) > 0)
 				{
-					this.intWert[27] /= 2;
+					this.intWert[(int)eniW.TPOptionenIterationen] /= 2;
 				}
 				else
 				{
-					this.intWert[27] *= 2;
+					this.intWert[(int)eniW.TPOptionenIterationen] *= 2;
 				}
 				// The count is kept within cIteratMin..4096. The ceiling is checked first, so
 				// cIteratMin wins if it is ever the larger.
-				if (this.intWert[27] > 4096)
+				if (this.intWert[(int)eniW.TPOptionenIterationen] > 4096)
 				{
-					this.intWert[27] = 4096;
+					this.intWert[(int)eniW.TPOptionenIterationen] = 4096;
 				}
-				if (this.intWert[27] < cIteratMin)
+				if (this.intWert[(int)eniW.TPOptionenIterationen] < cIteratMin)
 				{
-					this.intWert[27] = cIteratMin;
+					this.intWert[(int)eniW.TPOptionenIterationen] = cIteratMin;
 				}
-				this.nUDTPOptionenAllgemeinIterationen.Value = (decimal)this.intWert[27];
+				this.nUDTPOptionenAllgemeinIterationen.Value = (decimal)this.intWert[(int)eniW.TPOptionenIterationen];
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace GALVARIO
 			{
 				this.nUDTPOptionenAllgemeinRandgrenze.Value = this.nUDTPOptionenAllgemeinKerngrenze.Value;
 			}
-			this.dblWert[30] = (double)this.nUDTPOptionenAllgemeinKerngrenze.Value;
+			this.dblWert[(int)enW.Kerngrenze] = (double)this.nUDTPOptionenAllgemeinKerngrenze.Value;
 		}
 
 		private void nUDTPOptionenAllgemeinRandgrenze_ValueChanged(object sender, EventArgs e)
@@ -626,17 +626,17 @@ namespace GALVARIO
 			{
 				this.nUDTPOptionenAllgemeinKerngrenze.Value = this.nUDTPOptionenAllgemeinRandgrenze.Value;
 			}
-			this.dblWert[29] = (double)this.nUDTPOptionenAllgemeinRandgrenze.Value;
+			this.dblWert[(int)enW.Randgrenze] = (double)this.nUDTPOptionenAllgemeinRandgrenze.Value;
 		}
 
 		private void nUDTPOptionenAllgemeinFolgenFaktorC_ValueChanged(object sender, EventArgs e)
 		{
-			this.dblWert[15] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorC.Value;
+			this.dblWert[(int)enW.FolgenFaktorC] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorC.Value;
 		}
 
 		private void nUDTPOptionenAllgemeinFolgenFaktorZ0_ValueChanged(object sender, EventArgs e)
 		{
-			this.dblWert[16] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value;
+			this.dblWert[(int)enW.FolgenFaktorZ0] = (double)this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value;
 		}
 
 		private void btnTPOptionenAllgemeinFolgenFaktorReset_Click(object sender, EventArgs e)
@@ -661,20 +661,20 @@ namespace GALVARIO
 
 		private void nUDTPOptionenKernFarbstufen_ValueChanged(object sender, EventArgs e)
 		{
-			if ((int)this.nUDTPOptionenKernFarbstufen.Value != this.intWert[29])
+			if ((int)this.nUDTPOptionenKernFarbstufen.Value != this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 			{
 				int num = (int)this.nUDTPOptionenKernFarbstufen.Value;
 				// Any change doubles or halves the current number of colour steps instead of
 				// taking the entered value. The result stays within 1..4096. Example: 64 stepped
 				// to 65 becomes 128. Writing it back re-enters the handler, but there it matches
 				// and stops.
-				if (num > this.intWert[29])
+				if (num > this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 				{
-					num = this.intWert[29] * 2;
+					num = this.intWert[(int)eniW.TPOptionenKernFarbstufen] * 2;
 				}
-				else if (num < this.intWert[29])
+				else if (num < this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 				{
-					num = this.intWert[29] / 2;
+					num = this.intWert[(int)eniW.TPOptionenKernFarbstufen] / 2;
 				}
 				if (num <= 0)
 				{
@@ -684,8 +684,8 @@ namespace GALVARIO
 				{
 					num = 4096;
 				}
-				this.intWert[29] = num;
-				this.nUDTPOptionenKernFarbstufen.Value = (decimal)this.intWert[29];
+				this.intWert[(int)eniW.TPOptionenKernFarbstufen] = num;
+				this.nUDTPOptionenKernFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenKernFarbstufen];
 			}
 		}
 
@@ -695,7 +695,7 @@ namespace GALVARIO
 			// fires only when the value actually changes.
 			this.KernStartfarbe = (int)this.nUDTPOptionenKernStartfarbe.Value;
 			this.trBTPOptionenKernStartfarbe.Value = this.KernStartfarbe;
-			this.intWert[30] = this.KernStartfarbe;
+			this.intWert[(int)eniW.TPOptionenKernStartfarbe] = this.KernStartfarbe;
 		}
 
 		private void trBTPOptionenKernStartfarbe_ValueChanged(object sender, EventArgs e)
@@ -706,18 +706,18 @@ namespace GALVARIO
 
 		private void nUDTPOptionenRandFarbstufen_ValueChanged(object sender, EventArgs e)
 		{
-			if ((int)this.nUDTPOptionenRandFarbstufen.Value != this.intWert[31])
+			if ((int)this.nUDTPOptionenRandFarbstufen.Value != this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 			{
 				int num = (int)this.nUDTPOptionenRandFarbstufen.Value;
 				// Same doubling and halving rule as for the core colour steps, kept within
 				// 1..4096.
-				if (num > this.intWert[31])
+				if (num > this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 				{
-					num = this.intWert[31] * 2;
+					num = this.intWert[(int)eniW.TPOptionenRandFarbstufen] * 2;
 				}
-				else if (num < this.intWert[31])
+				else if (num < this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 				{
-					num = this.intWert[31] / 2;
+					num = this.intWert[(int)eniW.TPOptionenRandFarbstufen] / 2;
 				}
 				if (num <= 0)
 				{
@@ -727,8 +727,8 @@ namespace GALVARIO
 				{
 					num = 4096;
 				}
-				this.intWert[31] = num;
-				this.nUDTPOptionenRandFarbstufen.Value = (decimal)this.intWert[31];
+				this.intWert[(int)eniW.TPOptionenRandFarbstufen] = num;
+				this.nUDTPOptionenRandFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenRandFarbstufen];
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace GALVARIO
 		{
 			this.RandStartfarbe = (int)this.nUDTPOptionenRandStartfarbe.Value;
 			this.trBTPOptionenRandStartfarbe.Value = this.RandStartfarbe;
-			this.intWert[cIteratMin] = this.RandStartfarbe;
+			this.intWert[(int)eniW.TPOptionenRandStartfarbe] = this.RandStartfarbe;
 		}
 	}
 }

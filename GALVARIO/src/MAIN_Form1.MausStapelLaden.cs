@@ -73,10 +73,10 @@ namespace GALVARIO
                             double Px, Py;
                             Px = picBild.PointToClient(MousePosition).X;
                             Py = picBild.PointToClient(MousePosition).Y;
-                            dblWert[4] = raDAusschnitt.X + Px * raDAusschnitt.Width / raBild.Width;
-                            dblWert[5] = raDAusschnitt.Y + Py * raDAusschnitt.Height / raBild.Height;
-                            this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(dblWert[4]);
-                            this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(dblWert[5]);
+                            dblWert[(int)enW.JuliaRe] = raDAusschnitt.X + Px * raDAusschnitt.Width / raBild.Width;
+                            dblWert[(int)enW.JuliaIm] = raDAusschnitt.Y + Py * raDAusschnitt.Height / raBild.Height;
+                            this.txtBJuliaKonstanteRealteil.Text = this.DoubleOhneNullen(dblWert[(int)enW.JuliaRe]);
+                            this.txtBJuliaKonstanteImaginaerteil.Text = this.DoubleOhneNullen(dblWert[(int)enW.JuliaIm]);
                         }
                         okJuliamenge = true;
                         ZeigeStackDaten(0);
@@ -249,7 +249,7 @@ namespace GALVARIO
                                 {
                                     ZeichneRubberBand();
                                     raRubberBand.Width = MousePosition.X - raRubberBand.Location.X;
-                                    raRubberBand.Height = (int)Math.Abs(raRubberBand.Width / dblWert[10]);
+                                    raRubberBand.Height = (int)Math.Abs(raRubberBand.Width / dblWert[(int)enW.SeitenVerhaeltnis]);
                                     raRubberBand.Height *= Math.Sign(MousePosition.Y - raRubberBand.Location.Y);
                                     ZeichneRubberBand();
                                     if (raRubberBand.Width > 10)
@@ -383,9 +383,9 @@ namespace GALVARIO
 
         private void LoescheFadenkreuz()
         {
-            if (intWert[56] != 0)
+            if (intWert[(int)eniW.Fadenkreuz] != 0)
             {
-                intWert[56] = 0;
+                intWert[(int)eniW.Fadenkreuz] = 0;
                 ZeichneFadenkreuz();
                 toolTipM.Active = true;
             }
@@ -580,7 +580,7 @@ namespace GALVARIO
                 OkDaten = true;
             }
             strGALVARIOName = Dateiname;
-            strWert[4] = strGALVARIOName;
+            strWert[(int)ensW.strGALVARIOName] = strGALVARIOName;
 
             string strMBBild = Dateiname + strGALVARIOTIFErweiterung;
             string strMBBildJPG = Dateiname + strGALVARIOJPGErweiterung;
@@ -589,7 +589,7 @@ namespace GALVARIO
             string strMBDatenBild = Dateiname + strMBDaten + strGALVARIODatenErweiterung;
 
             strGALVARIOPfad = System.IO.Path.GetDirectoryName(Datei);
-            strWert[5] = strGALVARIOPfad;
+            strWert[(int)ensW.strGalvarioPfad] = strGALVARIOPfad;
 
             strMBBild = strGALVARIOPfad + "/" + strMBBild;
             strGALVARIODatei = strMBBild;

@@ -14,8 +14,8 @@ namespace GALVARIO
 		/// </summary>
 		private void UrHoehe()
 		{
-			dblWert[10] = (double)Bildbreite / Bildhoehe;
-			dblWert[14] = dblWert[13] / dblWert[10];
+			dblWert[(int)enW.SeitenVerhaeltnis] = (double)Bildbreite / Bildhoehe;
+			dblWert[(int)enW.UrHoehe] = dblWert[(int)enW.UrBreite] / dblWert[(int)enW.SeitenVerhaeltnis];
 		}
 
 		private void UrBildgroesse()
@@ -78,12 +78,12 @@ namespace GALVARIO
 		{
 			Bildbreite  = NeueBildbreite;
 			Bildhoehe   = NeueBildhoehe;
-			intWert[54] = Bildbreite;
-			intWert[55] = Bildhoehe;
+			intWert[(int)eniW.Bildbreite] = Bildbreite;
+			intWert[(int)eniW.Bildhoehe] = Bildhoehe;
 			UrBildgroesse();
 			UrHoehe();
 			raDAusschnitt = FRechteckAusFZentrum(raDAusschnitt.ZentrumX(), raDAusschnitt.ZentrumY(),
-				raDAusschnitt.Width, dblWert[10]);
+				raDAusschnitt.Width, dblWert[(int)enW.SeitenVerhaeltnis]);
 			BerechneAktuelleKoordinaten(raDAusschnitt);
 			ZeigeAusschnittdaten(1);
 			picBild.Invalidate();

@@ -498,7 +498,7 @@ namespace GALVARIO
 
         void chkBtPErzeugungRandfarbeInvert_CheckedChanged(object sender, System.EventArgs e)
         {
-            intWert[67] = chkBtPErzeugungRandfarbeInvert.Checked ? 1 : 0;
+            intWert[(int)eniW.GrpErzeugungokRandInvert] = chkBtPErzeugungRandfarbeInvert.Checked ? 1 : 0;
         }
 
         void chkBtPErzeugungInklKern_CheckedChanged(object sender, System.EventArgs e)
@@ -508,12 +508,12 @@ namespace GALVARIO
 
         void chkBtPErzeugungKernfarbeInvert_CheckedChanged(object sender, System.EventArgs e)
         {
-            intWert[66] = chkBtPErzeugungKernfarbeInvert.Checked ? 1 : 0;
+            intWert[(int)eniW.GrpErzeugungokKernInvert] = chkBtPErzeugungKernfarbeInvert.Checked ? 1 : 0;
         }
 
         void nUDErzeugungExponent_ValueChanged(object sender, System.EventArgs e)
         {
-            dblWert[31] = (double)nUDErzeugungExponent.Value;
+            dblWert[(int)enW.Exponent] = (double)nUDErzeugungExponent.Value;
         }
 
         void chkBtPErzeugungJuliamenge_CheckedChanged(object sender, System.EventArgs e)
@@ -526,14 +526,14 @@ namespace GALVARIO
         {
             // intWert[65] holds the formula number counted from 1. Number 2 switches the
             // quaternion page labels to Clifford.
-            intWert[65] = cmbBFormeln.SelectedIndex + 1;
+            intWert[(int)eniW.GrpFormelIndex] = cmbBFormeln.SelectedIndex + 1;
             QuaternText();
             QuaternABReset(0);
         }
 
         void QuaternText()
         {
-            if (intWert[65] == 2)
+            if (intWert[(int)eniW.GrpFormelIndex] == 2)
             {
                 tabPageQuatern.Text = "Clifford";
                 grpBTPQuaternionA.Text = "Cliffordion A";
@@ -975,14 +975,14 @@ namespace GALVARIO
                     // Index = start + Z*intWert[29]/4096, kept within 0..4095. Example:
                     // start 0, Z 2048 and intWert[29] 4096 give 2048.
                     SWA = ((KernStartfarbe +
-                        (int)(((double)(Z) * intWert[29]) / 4096.0) % 4096) % 4096);
+                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenKernFarbstufen]) / 4096.0) % 4096) % 4096);
                     temp = System.Drawing.Color.FromArgb(KernFarben[SWA]);
                 }
                 else
                 {
                     temp = Hintergrundfarbe;
                 }
-                if (intWert[66] != 0)
+                if (intWert[(int)eniW.GrpErzeugungokKernInvert] != 0)
                 {
                     temp = ColorInvertieren(temp);
                 }
@@ -992,14 +992,14 @@ namespace GALVARIO
                 if (okErzeugeRand)
                 {
                     SWA = ((RandStartfarbe +
-                        (int)(((double)(Z) * intWert[31]) / 4096.0) % 4096) % 4096);
+                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenRandFarbstufen]) / 4096.0) % 4096) % 4096);
                     temp = System.Drawing.Color.FromArgb(RandFarben[SWA]);
                 }
                 else
                 {
                     temp = Hintergrundfarbe;
                 }
-                if (intWert[67] != 0)
+                if (intWert[(int)eniW.GrpErzeugungokRandInvert] != 0)
                 {
                     temp = ColorInvertieren(temp);
                 }
@@ -1069,7 +1069,7 @@ namespace GALVARIO
                 }
             }
             // dblWert[0] equal to 1 marks a Julia image.
-            chkBtPErzeugungJuliamenge.Checked = dblWert[0] == 1;
+            chkBtPErzeugungJuliamenge.Checked = dblWert[(int)enW.aktModus] == 1;
             FolgenFaktorReset();
             return Z;
         }

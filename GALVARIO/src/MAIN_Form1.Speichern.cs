@@ -30,18 +30,18 @@ namespace GALVARIO
 			BilddatenUebernehmen();
 			strGALVARIOPfad = Path.GetDirectoryName(Datei);
 			strGALVARIOName = Path.GetFileNameWithoutExtension(Datei);
-			strWert[4] = strGALVARIOName;
-			strWert[5] = strGALVARIOPfad;
+			strWert[(int)ensW.strGALVARIOName] = strGALVARIOName;
+			strWert[(int)ensW.strGalvarioPfad] = strGALVARIOPfad;
 			string Name = strGALVARIOPfad + "/" + strGALVARIOName;
 			SchreibeBilddatenInBitmap(bmpGALVARIO);
 			SchreibeBilddatenInBitmap(bmpGALVARIOGrau);
 			try
 			{
-				if (intWert[34] != 0) bmpGALVARIO.Save(Name + strGALVARIOTIFErweiterung, ImageFormat.Tiff);
-				if (intWert[35] != 0) bmpGALVARIO.Save(Name + strGALVARIOJPGErweiterung, ImageFormat.Jpeg);
-				if (intWert[36] != 0) bmpGALVARIOGrau.Save(Name + strMBGrau + strGALVARIOTIFErweiterung, ImageFormat.Tiff);
-				if (intWert[37] != 0) bmpGALVARIOGrau.Save(Name + strMBGrau + strGALVARIOJPGErweiterung, ImageFormat.Jpeg);
-				if (intWert[38] != 0)
+				if (intWert[(int)eniW.TPSpeichernDateienBildTIF] != 0) bmpGALVARIO.Save(Name + strGALVARIOTIFErweiterung, ImageFormat.Tiff);
+				if (intWert[(int)eniW.TPSpeichernDateienBildJPG] != 0) bmpGALVARIO.Save(Name + strGALVARIOJPGErweiterung, ImageFormat.Jpeg);
+				if (intWert[(int)eniW.TPSpeichernDateienFarbstufenTIF] != 0) bmpGALVARIOGrau.Save(Name + strMBGrau + strGALVARIOTIFErweiterung, ImageFormat.Tiff);
+				if (intWert[(int)eniW.TPSpeichernDateienFarbstufenJPG] != 0) bmpGALVARIOGrau.Save(Name + strMBGrau + strGALVARIOJPGErweiterung, ImageFormat.Jpeg);
+				if (intWert[(int)eniW.TPSpeichernDateienDaten] != 0)
 					using (Stream Strom = File.Create(Name + strMBDaten + strGALVARIODatenErweiterung))
 					{
 						BinaryFormatter binIn = new BinaryFormatter();
@@ -87,12 +87,12 @@ namespace GALVARIO
 				return false;
 			Bildbreite  = BMP.Width;
 			Bildhoehe   = BMP.Height;
-			intWert[54] = Bildbreite;
-			intWert[55] = Bildhoehe;
-			dblWert[10] = (double)Bildbreite / Bildhoehe;
+			intWert[(int)eniW.Bildbreite] = Bildbreite;
+			intWert[(int)eniW.Bildhoehe] = Bildhoehe;
+			dblWert[(int)enW.SeitenVerhaeltnis] = (double)Bildbreite / Bildhoehe;
 			raBild        = new System.Drawing.Rectangle(0, 0, Bildbreite, Bildhoehe);
 			picBild.Size  = raBild.Size;
-			raDAusschnitt = FRechteckAusFZentrum(dblWert[1], dblWert[2], dblWert[3], dblWert[10]);
+			raDAusschnitt = FRechteckAusFZentrum(dblWert[(int)enW.aktZentrumX], dblWert[(int)enW.aktZentrumY], dblWert[(int)enW.aktBreite], dblWert[(int)enW.SeitenVerhaeltnis]);
 			ZeigeAusschnittdaten(1);
 			return true;
 		}
