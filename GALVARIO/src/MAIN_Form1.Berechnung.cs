@@ -137,10 +137,10 @@ namespace GALVARIO
 			}
 			if (okKern)
 			{
-				double Stufe = b / Kerngrenze * 4096.0;
-				return 4096 + (Stufe < 4095 ? (int)Stufe : 4095);
+				double Stufe = b / Kerngrenze * cFarbenMax;
+				return cFarbenMax + (Stufe < 4095 ? (int)Stufe : 4095);
 			}
-			return Math.Min(4095, (int)((long)n * 4096 / Iterationen));
+			return Math.Min(4095, (int)((long)n * cFarbenMax / Iterationen));
 		}
 
 		/// <summary>

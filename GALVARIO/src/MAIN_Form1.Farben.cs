@@ -102,9 +102,9 @@ namespace GALVARIO
 		private void picBFarben_Paint(object sender, PaintEventArgs e)
 		{
 			int Breite = picBFarben.ClientSize.Width / 16, Hoehe = picBFarben.ClientSize.Height / 16;
-			for (int i = 0; i < 256; i++)
+			for (int i = 0; i < cFarbWerte; i++)
 			{
-				int Index = RKFarbseiteAktuell * 256 + i;
+				int Index = RKFarbseiteAktuell * cFarbWerte + i;
 				Color Farbe = Color.FromArgb(255, Color.FromArgb(RKFarben[Index]));
 				Rectangle Feld = new Rectangle(i % 16 * Breite, i / 16 * Hoehe, Breite, Hoehe);
 				using (SolidBrush Pinsel = new SolidBrush(Farbe))
@@ -119,7 +119,7 @@ namespace GALVARIO
 		{
 			int Spalte = Math.Max(0, Math.Min(15, P.X / (picBFarben.ClientSize.Width / 16)));
 			int Zeile = Math.Max(0, Math.Min(15, P.Y / (picBFarben.ClientSize.Height / 16)));
-			return RKFarbseiteAktuell * 256 + Zeile * 16 + Spalte;
+			return RKFarbseiteAktuell * cFarbWerte + Zeile * 16 + Spalte;
 		}
 
 		/// <summary>

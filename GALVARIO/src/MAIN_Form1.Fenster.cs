@@ -121,7 +121,7 @@ namespace GALVARIO
 			// name instead of the constructor value.
 			dblWert						= new double[cDoublewerte];
 			intWert						= new int[cIntegerwerte];
-			strWert						= new string[10];
+			strWert						= new string[cStringwerte];
 
 			strWert[(int)ensW.strProgrammName] = strProgrammName;
 			strWert[(int)ensW.strCopyright] = strCopyright;
@@ -157,9 +157,9 @@ namespace GALVARIO
 			intWert[(int)eniW.TPOptionenRandFarbstufen] = cRandFarbstufenStart;        //Offsetwert für den Besshintergrund, um die erste   
 					//Farbtafel nicht mitverwenden zu müssen.
 
-			RandFarben					= new int[4096];		//Die Farbenstufen werden gleich am Programmstart  
-			KernFarben					= new int[4096];		//Die Farbenstufen werden gleich am Programmstart
-			FarbenVerlauf				= new int[4096];
+			RandFarben					= new int[cFarbenMax];		//Die Farbenstufen werden gleich am Programmstart  
+			KernFarben					= new int[cFarbenMax];		//Die Farbenstufen werden gleich am Programmstart
+			FarbenVerlauf				= new int[cFarbenMax];
 
 			okRandfarbTabelle			= true;
 			// Both names refer to the same array, so changes made through RKFarben change

@@ -423,10 +423,10 @@ namespace GALVARIO
 			this.CliffQuatA[5] = (double)this.nUDTPQuaternionFA1.Value;
 			this.CliffQuatA[6] = (double)this.nUDTPQuaternionFA2.Value;
 			this.CliffQuatA[7] = (double)this.nUDTPQuaternionFA3.Value;
-			this.CliffQuatA[8] = (double)this.nUDTPQuaternionPhiA0.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatA[9] = (double)this.nUDTPQuaternionPhiA1.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatA[10] = (double)this.nUDTPQuaternionPhiA2.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatA[11] = (double)this.nUDTPQuaternionPhiA3.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatA[8] = (double)this.nUDTPQuaternionPhiA0.Value / 180.0 * Math.PI;
+			this.CliffQuatA[9] = (double)this.nUDTPQuaternionPhiA1.Value / 180.0 * Math.PI;
+			this.CliffQuatA[10] = (double)this.nUDTPQuaternionPhiA2.Value / 180.0 * Math.PI;
+			this.CliffQuatA[11] = (double)this.nUDTPQuaternionPhiA3.Value / 180.0 * Math.PI;
 			this.CliffQuatA[12] = (this.chkBTPQuaternionA0Sin.Checked ? 1.0 : 0.0);
 			this.CliffQuatA[13] = (this.chkBTPQuaternionA1Sin.Checked ? 1.0 : 0.0);
 			this.CliffQuatA[14] = (this.chkBTPQuaternionA2Sin.Checked ? 1.0 : 0.0);
@@ -443,10 +443,10 @@ namespace GALVARIO
 			this.CliffQuatB[5] = (double)this.nUDTPQuaternionFB1.Value;
 			this.CliffQuatB[6] = (double)this.nUDTPQuaternionFB2.Value;
 			this.CliffQuatB[7] = (double)this.nUDTPQuaternionFB3.Value;
-			this.CliffQuatB[8] = (double)this.nUDTPQuaternionPhiB0.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatB[9] = (double)this.nUDTPQuaternionPhiB1.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatB[10] = (double)this.nUDTPQuaternionPhiB2.Value / 180.0 * 3.1415926535897931;
-			this.CliffQuatB[11] = (double)this.nUDTPQuaternionPhiB3.Value / 180.0 * 3.1415926535897931;
+			this.CliffQuatB[8] = (double)this.nUDTPQuaternionPhiB0.Value / 180.0 * Math.PI;
+			this.CliffQuatB[9] = (double)this.nUDTPQuaternionPhiB1.Value / 180.0 * Math.PI;
+			this.CliffQuatB[10] = (double)this.nUDTPQuaternionPhiB2.Value / 180.0 * Math.PI;
+			this.CliffQuatB[11] = (double)this.nUDTPQuaternionPhiB3.Value / 180.0 * Math.PI;
 			this.CliffQuatB[12] = (this.chkBTPQuaternionB0Sin.Checked ? 1.0 : 0.0);
 			this.CliffQuatB[13] = (this.chkBTPQuaternionB1Sin.Checked ? 1.0 : 0.0);
 			this.CliffQuatB[14] = (this.chkBTPQuaternionB2Sin.Checked ? 1.0 : 0.0);
@@ -471,10 +471,10 @@ namespace GALVARIO
 			this.nUDTPQuaternionFA1.Value = (decimal)this.CliffQuatA[5];
 			this.nUDTPQuaternionFA2.Value = (decimal)this.CliffQuatA[6];
 			this.nUDTPQuaternionFA3.Value = (decimal)this.CliffQuatA[7];
-			this.nUDTPQuaternionPhiA0.Value = (decimal)(this.CliffQuatA[8] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiA1.Value = (decimal)(this.CliffQuatA[9] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiA2.Value = (decimal)(this.CliffQuatA[10] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiA3.Value = (decimal)(this.CliffQuatA[11] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiA0.Value = (decimal)(this.CliffQuatA[8] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiA1.Value = (decimal)(this.CliffQuatA[9] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiA2.Value = (decimal)(this.CliffQuatA[10] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiA3.Value = (decimal)(this.CliffQuatA[11] * 180.0 / Math.PI);
 			this.chkBTPQuaternionA0Sin.Checked = (this.CliffQuatA[12] != 0.0);
 			this.chkBTPQuaternionA1Sin.Checked = (this.CliffQuatA[13] != 0.0);
 			this.chkBTPQuaternionA2Sin.Checked = (this.CliffQuatA[14] != 0.0);
@@ -491,10 +491,10 @@ namespace GALVARIO
 			this.nUDTPQuaternionFB1.Value = (decimal)this.CliffQuatB[5];
 			this.nUDTPQuaternionFB2.Value = (decimal)this.CliffQuatB[6];
 			this.nUDTPQuaternionFB3.Value = (decimal)this.CliffQuatB[7];
-			this.nUDTPQuaternionPhiB0.Value = (decimal)(this.CliffQuatB[8] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiB1.Value = (decimal)(this.CliffQuatB[9] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiB2.Value = (decimal)(this.CliffQuatB[10] * 180.0 / 3.1415926535897931);
-			this.nUDTPQuaternionPhiB3.Value = (decimal)(this.CliffQuatB[11] * 180.0 / 3.1415926535897931);
+			this.nUDTPQuaternionPhiB0.Value = (decimal)(this.CliffQuatB[8] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiB1.Value = (decimal)(this.CliffQuatB[9] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiB2.Value = (decimal)(this.CliffQuatB[10] * 180.0 / Math.PI);
+			this.nUDTPQuaternionPhiB3.Value = (decimal)(this.CliffQuatB[11] * 180.0 / Math.PI);
 			this.chkBTPQuaternionB0Sin.Checked = (this.CliffQuatB[12] != 0.0);
 			this.chkBTPQuaternionB1Sin.Checked = (this.CliffQuatB[13] != 0.0);
 			this.chkBTPQuaternionB2Sin.Checked = (this.CliffQuatB[14] != 0.0);
@@ -594,11 +594,11 @@ namespace GALVARIO
 				{
 					this.intWert[(int)eniW.TPOptionenIterationen] *= 2;
 				}
-				// The count is kept within cIteratMin..4096. The ceiling is checked first, so
+				// The count is kept within cIteratMin..cIteratMax. The ceiling is checked first, so
 				// cIteratMin wins if it is ever the larger.
-				if (this.intWert[(int)eniW.TPOptionenIterationen] > 4096)
+				if (this.intWert[(int)eniW.TPOptionenIterationen] > cIteratMax)
 				{
-					this.intWert[(int)eniW.TPOptionenIterationen] = 4096;
+					this.intWert[(int)eniW.TPOptionenIterationen] = cIteratMax;
 				}
 				if (this.intWert[(int)eniW.TPOptionenIterationen] < cIteratMin)
 				{
@@ -680,9 +680,9 @@ namespace GALVARIO
 				{
 					num = 1;
 				}
-				if (num > 4096)
+				if (num > cFarbenMax)
 				{
-					num = 4096;
+					num = cFarbenMax;
 				}
 				this.intWert[(int)eniW.TPOptionenKernFarbstufen] = num;
 				this.nUDTPOptionenKernFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenKernFarbstufen];
@@ -723,9 +723,9 @@ namespace GALVARIO
 				{
 					num = 1;
 				}
-				if (num > 4096)
+				if (num > cFarbenMax)
 				{
-					num = 4096;
+					num = cFarbenMax;
 				}
 				this.intWert[(int)eniW.TPOptionenRandFarbstufen] = num;
 				this.nUDTPOptionenRandFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenRandFarbstufen];

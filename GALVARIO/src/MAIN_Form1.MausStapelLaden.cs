@@ -201,8 +201,8 @@ namespace GALVARIO
                             if ((x > 0) && (x < picBild.Width) && (y > 0) && (y < picBild.Height))
                             {
                                 int k = Decode15BitColorToInt(this.bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
-                                b = k >= 4096;
-                                k %= 4096;
+                                b = k >= cFarbenMax;
+                                k %= cFarbenMax;
                                 if (b)
                                 {
                                     Text = "Kern: ";
@@ -252,7 +252,7 @@ namespace GALVARIO
                                     raRubberBand.Height = (int)Math.Abs(raRubberBand.Width / dblWert[(int)enW.SeitenVerhaeltnis]);
                                     raRubberBand.Height *= Math.Sign(MousePosition.Y - raRubberBand.Location.Y);
                                     ZeichneRubberBand();
-                                    if (raRubberBand.Width > 10)
+                                    if (raRubberBand.Width > cRubberbandMin)
                                     {
                                         raNeuerAusschnitt = raRubberBand;
                                         raNeuerAusschnitt.Location = picBild.PointToClient(raNeuerAusschnitt.Location);
@@ -319,7 +319,7 @@ namespace GALVARIO
                     }
                     #endregion
                     ZeichneRubberBand();
-                    bool okNormal = Math.Abs(raRubberBand.Width) > 10;
+                    bool okNormal = Math.Abs(raRubberBand.Width) > cRubberbandMin;
                     if (okNormal)
                     {
                         #region --- RubberBandbereich umdrehen ---
@@ -359,7 +359,7 @@ namespace GALVARIO
         private void ZeichneRubberBand()
         {
             ControlPaint.DrawReversibleFrame(raRubberBand, this.picBild.BackColor, FrameStyle.Dashed);
-            if (Math.Abs(raRubberBand.Width) > 10)
+            if (Math.Abs(raRubberBand.Width) > cRubberbandMin)
             {
                 Point P = RechteckZentrum(raRubberBand);
                 Point P1 = new Point(P.X, P.Y - 5);
@@ -669,12 +669,12 @@ namespace GALVARIO
                 int[] FarbeRand = (int[])binOut.Deserialize(Strom);
                 int[] FarbeKern = (int[])binOut.Deserialize(Strom);
                 Strom.Close();
-                for (int n = 0; n < 4096; n++)
+                for (int n = 0; n < cFarbenMax; n++)
                 {
                     RandFarben[n] = FarbeRand[n];
                     KernFarben[n] = FarbeKern[n];
                 }
-                for (int n = 0; n < 10; n++)
+                for (int n = 0; n < cStringwerte; n++)
                 {
                     strWert[n] = strHilfe[n];
                 }

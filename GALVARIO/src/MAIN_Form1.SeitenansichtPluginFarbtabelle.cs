@@ -20,14 +20,14 @@ namespace GALVARIO
             if (Modus == 0)
             {
                 FNr = (int)nUDTPOptionenKernStartfarbe.Value +
-                    (int)(FNr * (double)(nUDTPOptionenKernFarbstufen.Value) / 4096.0);
+                    (int)(FNr * (double)(nUDTPOptionenKernFarbstufen.Value) / cFarbenMax);
             }
             else
             {
                 FNr = (int)nUDTPOptionenRandStartfarbe.Value +
-                    (int)(FNr * (double)(nUDTPOptionenRandFarbstufen.Value) / 4096.0);
+                    (int)(FNr * (double)(nUDTPOptionenRandFarbstufen.Value) / cFarbenMax);
             }
-            return FNr % 4096;
+            return FNr % cFarbenMax;
         }
 
         void chkBTPSpeichernachfrage_CheckedChanged(object sender, System.EventArgs e)
@@ -142,13 +142,10 @@ namespace GALVARIO
             bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
-            bool okRand = false;
             int ActZ = 0;
-            int maxFarbe = 4096;
             // sqrt(4096) = 64, so the bar height sqrt(ActZ)*YSkal always stays below Bildhoehe.
             // Example: height 640 gives YSkal 10, and ActZ 1024 gives 32*10 = 320 pixels.
-            double YSkal = (double)Bildhoehe / System.Math.Sqrt(maxFarbe);
-            int SWA = 0;
+            double YSkal = (double)Bildhoehe / System.Math.Sqrt(cFarbenMax);
             int Laufx = 0;
             SLFortschritt.Maximum = bmpGALVARIO.Width;
             int YMax = bmpGALVARIOGrau.Height - 1;
@@ -163,9 +160,7 @@ namespace GALVARIO
                 // the remainder modulo 4096 sets the bar height.
                 ActZ = Decode15BitColorToInt(bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
                 StBZeit.Text = ActZ.ToString();
-                if (ActZ < maxFarbe) { okRand = false; } else { okRand = true; }
-                ActZ %= maxFarbe;
-                SWA = okRand ? ((KernStartfarbe + ActZ) % 4096) : ((RandStartfarbe + ActZ) % 4096);
+                ActZ %= cFarbenMax;
                 ActFarbe = bmpGALVARIO.GetPixel(x, y);
                 if (chkBTPSeitenansichtFarbeInvertieren.Checked)
                 {
@@ -241,11 +236,8 @@ namespace GALVARIO
             bmpGALVARIO.Dispose();
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
-            bool okRand = false;
             int ActZ = 0;
-            int maxFarbe = 4096;
-            double YSkal = (double)Bildbreite / System.Math.Sqrt(maxFarbe);
-            int SWA = 0;
+            double YSkal = (double)Bildbreite / System.Math.Sqrt(cFarbenMax);
             int Laufx = 0;
             SLFortschritt.Maximum = bmpGALVARIO.Height;
             int XMax = bmpGALVARIOGrau.Width;
@@ -258,9 +250,7 @@ namespace GALVARIO
             {
                 ActZ = Decode15BitColorToInt(bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
                 StBZeit.Text = ActZ.ToString();
-                if (ActZ < maxFarbe) { okRand = false; } else { okRand = true; }
-                ActZ %= maxFarbe;
-                SWA = okRand ? ((KernStartfarbe + ActZ) % 4096) : ((RandStartfarbe + ActZ) % 4096);
+                ActZ %= cFarbenMax;
                 ActFarbe = bmpGALVARIO.GetPixel(x, y);
                 if (chkBTPSeitenansichtFarbeInvertieren.Checked)
                 {
@@ -605,7 +595,7 @@ namespace GALVARIO
         {
             // The pages wrap around, from 16 back to 1 and from 1 to 16.
             RKFarbseiteAktuell++;
-            if (RKFarbseiteAktuell >= 16) { RKFarbseiteAktuell = 0; }
+            if (RKFarbseiteAktuell >= cFarbseitenMax) { RKFarbseiteAktuell = 0; }
             lblgrpBFarbtabelleSeitenzahl.Text = (RKFarbseiteAktuell + 1).ToString();
             picBFarben.Invalidate();
         }
@@ -613,7 +603,7 @@ namespace GALVARIO
         void btngrpBFarbtabelleSeiteZurueck_Click(object sender, System.EventArgs e)
         {
             RKFarbseiteAktuell--;
-            if (RKFarbseiteAktuell < 0) { RKFarbseiteAktuell = 15; }
+            if (RKFarbseiteAktuell < 0) { RKFarbseiteAktuell = cFarbseitenMax - 1; }
             lblgrpBFarbtabelleSeitenzahl.Text = (RKFarbseiteAktuell + 1).ToString();
             picBFarben.Invalidate();
         }
@@ -745,8 +735,8 @@ namespace GALVARIO
             int fsp = R * ((int)(nUDgrpFarbtabelleBereichBis.Value - nUDgrpFarbtabelleBereichVon.Value) + 1);
             int neuei = (int)(nUDgrpFarbtabelleBereichBis.Value) + fsp;
             int neueii = (int)(nUDgrpFarbtabelleBereichVon.Value) + fsp;
-            if (neuei >= 4096) { neuei = 4095; }
-            if (neueii >= 4096) { neueii = 4095; }
+            if (neuei >= cFarbenMax) { neuei = 4095; }
+            if (neueii >= cFarbenMax) { neueii = 4095; }
             if (neuei < 0) { neuei = 0; }
             if (neueii < 0) { neueii = 0; }
             // Start is set before end. When moving up, the start can pass the old end, and its
@@ -966,8 +956,8 @@ namespace GALVARIO
             bool okRand = false;
             int SWA = 0;
             System.Drawing.Color temp;
-            if (Z >= 4096) { okRand = true; } else { okRand = false; }
-            Z = Z % 4096;
+            if (Z >= cFarbenMax) { okRand = true; } else { okRand = false; }
+            Z = Z % cFarbenMax;
             if (okRand)
             {
                 if (okErzeugeKern)
@@ -975,7 +965,7 @@ namespace GALVARIO
                     // Index = start + Z*intWert[29]/4096, kept within 0..4095. Example:
                     // start 0, Z 2048 and intWert[29] 4096 give 2048.
                     SWA = ((KernStartfarbe +
-                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenKernFarbstufen]) / 4096.0) % 4096) % 4096);
+                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenKernFarbstufen]) / cFarbenMax) % cFarbenMax) % cFarbenMax);
                     temp = System.Drawing.Color.FromArgb(KernFarben[SWA]);
                 }
                 else
@@ -992,7 +982,7 @@ namespace GALVARIO
                 if (okErzeugeRand)
                 {
                     SWA = ((RandStartfarbe +
-                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenRandFarbstufen]) / 4096.0) % 4096) % 4096);
+                        (int)(((double)(Z) * intWert[(int)eniW.TPOptionenRandFarbstufen]) / cFarbenMax) % cFarbenMax) % cFarbenMax);
                     temp = System.Drawing.Color.FromArgb(RandFarben[SWA]);
                 }
                 else
