@@ -15,11 +15,9 @@ namespace GALVARIO
 		private string LeseTextAusBitmap(Bitmap BMP, int N)
 		{
 			string ausgabe = "";
-			int dimArrayNummer = 0;
 			for (int i = 0; i < 5; i++)
 			{
-				dimArrayNummer = Decode15BitColorToInt(BMP.GetPixel(5 * N + i, 0).ToArgb());
-				ausgabe += (char)dimArrayNummer;
+				ausgabe += (char)Decode15BitColorToInt(BMP.GetPixel(5 * N + i, 0).ToArgb());
 			}
 			return ausgabe;
 		}

@@ -35,12 +35,12 @@ namespace GALVARIO
 		{
 			// A width of zero would make the factor a division by zero, so the start width is used
 			// instead.
-			double num = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)));
-			if (num == 0.0)
+			double Breite = Math.Abs(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)));
+			if (Breite == 0.0)
 			{
-				num = cfStartDX;
+				Breite = cfStartDX;
 			}
-			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(num);
+			this.txtBKoordinatenMandelbrotBreite.Text = this.DoubleOhneNullen(Breite);
 			this.raDAusschnitt = this.FRechteckAusFZentrum(Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumReal.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotZentrumImaginaer.Text)), Convert.ToDouble(this.NurZiffern(this.txtBKoordinatenMandelbrotBreite.Text)), this.dblWert[(int)enW.SeitenVerhaeltnis]);
 			this.BerechneAktuelleKoordinaten(this.raDAusschnitt);
 			this.Mandelbrot(1);
@@ -73,50 +73,49 @@ namespace GALVARIO
 
 		private string NurZiffern(string strS)
 		{
-			string text = "";
+			string Ziffern = "";
 			if (strS == "")
 			{
 				return "0";
 			}
-			bool flag = false;
-			char c = strS[0];
+			bool okKomma = false;
 			for (int i = 0; i < strS.Length; i++)
 			{
-				c = strS[i];
+				char c = strS[i];
 				if (c.Equals('-'))
 				{
-					if (text == "")
+					if (Ziffern == "")
 					{
-						text += c.ToString();
+						Ziffern += c;
 					}
 				}
 				else if (c.Equals(','))
 				{
-					if (!flag)
+					if (!okKomma)
 					{
-						flag = true;
+						okKomma = true;
 						if (i == 0)
 						{
-							text += '0'.ToString();
+							Ziffern += "0";
 						}
-						if (text == "-")
+						if (Ziffern == "-")
 						{
-							text += '0'.ToString();
+							Ziffern += "0";
 						}
-						text += c.ToString();
+						Ziffern += c;
 					}
 				}
 				else if (char.IsDigit(c))
 				{
-					text += c.ToString();
+					Ziffern += c;
 				}
 			}
 			// A lone sign or a lone comma would not parse, so it becomes "0".
-			if (text == "" || text == "-" || text == ",")
+			if (Ziffern == "" || Ziffern == "-" || Ziffern == ",")
 			{
-				text = "0";
+				Ziffern = "0";
 			}
-			return text;
+			return Ziffern;
 		}
 
 		/// <summary>
@@ -126,20 +125,20 @@ namespace GALVARIO
 		/// </summary>
 		private string DoubleOhneNullen(double Wert)
 		{
-			string text = string.Format(this.dblFormat, Wert);
-			int num = text.IndexOf(',');
-			if (num < 0)
+			string Ausgabe = string.Format(this.dblFormat, Wert);
+			int Stelle = Ausgabe.IndexOf(',');
+			if (Stelle < 0)
 			{
-				return text;
+				return Ausgabe;
 			}
-			// num now marks the length that keeps the comma plus one digit. The loop never
+			// Stelle now marks the length that keeps the comma plus one digit. The loop never
 			// shortens the text below that.
-			num += 2;
-			while (text[text.Length - 1] == '0' && text.Length > num)
+			Stelle += 2;
+			while (Ausgabe[Ausgabe.Length - 1] == '0' && Ausgabe.Length > Stelle)
 			{
-				text = text.Remove(text.Length - 1);
+				Ausgabe = Ausgabe.Remove(Ausgabe.Length - 1);
 			}
-			return text;
+			return Ausgabe;
 		}
 
 		/// <summary>
@@ -298,23 +297,23 @@ namespace GALVARIO
 			}
 			this.nUDJuliaDeltaRealteilFaktor.Value = (decimal)this.dblWert[(int)enW.JuliaDeltaReFaktor];
 			this.nUDJuliaDeltaImaginaerteilFaktor.Value = (decimal)this.dblWert[(int)enW.JuliaDeltaImFaktor];
-			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)this.intWert[(int)eniW.JuliaBildzahl];
+			this.nUDJuliaBildfolgeBildzahl.Value = this.intWert[(int)eniW.JuliaBildzahl];
 			// A picture number below the spinner's minimum restarts at 1.
 			if (this.intWert[(int)eniW.JuliaBildnummer] < (int)this.nUDJuliaBildfolgeBildnummer.Minimum)
 			{
 				this.intWert[(int)eniW.JuliaBildnummer] = 1;
 			}
-			this.nUDJuliaBildfolgeBildnummer.Value = (decimal)this.intWert[(int)eniW.JuliaBildnummer];
+			this.nUDJuliaBildfolgeBildnummer.Value = this.intWert[(int)eniW.JuliaBildnummer];
 			this.chkBJuliaBildfolgeSpeichern.Checked = this.intWert[(int)eniW.JuliaBildfolgeSpeichern] != 0;
 		}
 
 		private void btnJuliaBildfolgeStart_Click(object sender, EventArgs e)
 		{
-			bool flag = false;
-			string str = "";
-			string text = "";
-			int num = (int)this.nUDJuliaBildfolgeBildzahl.Value;
-			int num3 = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			bool okSpeichern = false;
+			string Basisname = "";
+			string Dateiname = "";
+			int Bildzahl = (int)this.nUDJuliaBildfolgeBildzahl.Value;
+			int Restbilder = (int)this.nUDJuliaBildfolgeBildzahl.Value;
 			if (!this.chkBtPErzeugungJuliamenge.Checked)
 			{
 				this.chkBtPErzeugungJuliamenge.Checked = true;
@@ -337,11 +336,11 @@ namespace GALVARIO
 				{
 					// The frames are written into the chosen folder under the name without its
 					// extension.
-					str = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
-					if (str != "")
+					Basisname = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
+					if (Basisname != "")
 					{
-						flag = true;
-						str = Path.GetDirectoryName(saveFileDialog.FileName) + "/" + str;
+						okSpeichern = true;
+						Basisname = Path.GetDirectoryName(saveFileDialog.FileName) + "/" + Basisname;
 					}
 				}
 			}
@@ -354,31 +353,31 @@ namespace GALVARIO
 			// Each frame is rendered, then saved, then advanced. The delta is multiplied by its
 			// factor before it is added. Example: delta 0,01 and factor 1,1 move the constant by
 			// 0,011 after the first frame.
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < Bildzahl; i++)
 			{
 				this.Mandelbrot(1);
-				if (flag)
+				if (okSpeichern)
 				{
 					// File names are the base name, an underscore and the three-digit picture
 					// number. An "x" is appended until no existing file matches, so no earlier
 					// frame is overwritten.
-					text = str + "_" + this.nUDJuliaBildfolgeBildnummer.Value.ToString().PadLeft(3, '0');
-					while (File.Exists(text + this.strGALVARIOTIFErweiterung))
+					Dateiname = Basisname + "_" + this.nUDJuliaBildfolgeBildnummer.Value.ToString().PadLeft(3, '0');
+					while (File.Exists(Dateiname + this.strGALVARIOTIFErweiterung))
 					{
-						text += "x";
+						Dateiname += "x";
 					}
-					this.lblJuliaBildfolgeDateiname.Text = text + this.strGALVARIOTIFErweiterung;
+					this.lblJuliaBildfolgeDateiname.Text = Dateiname + this.strGALVARIOTIFErweiterung;
 					try
 					{
-						this.bmpGALVARIO.Save(text + this.strGALVARIOTIFErweiterung, ImageFormat.Tiff);
+						this.bmpGALVARIO.Save(Dateiname + this.strGALVARIOTIFErweiterung, ImageFormat.Tiff);
 					}
 					catch
 					{
 						MessageBox.Show("Die Bildfolge kann nicht gespeichert werden!", "Fehler beim Speichern der Bildfolge", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-						// A failed save stops the sequence through the same flag that ends
+						// A failed save stops the sequence through the same okSpeichern that ends
 						// painting, and further frames are not saved.
 						this.okStopPainting = true;
-						flag = false;
+						okSpeichern = false;
 					}
 				}
 				if (this.okStopPainting)
@@ -393,20 +392,20 @@ namespace GALVARIO
 				// The picture spinners advance and count down as progress. The original picture
 				// count is restored after the loop.
 				this.nUDJuliaBildfolgeBildnummer.UpButton();
-				num3--;
-				this.nUDJuliaBildfolgeBildzahl.Value = (decimal)num3;
+				Restbilder--;
+				this.nUDJuliaBildfolgeBildzahl.Value = Restbilder;
 			}
-			this.nUDJuliaBildfolgeBildzahl.Value = (decimal)num;
+			this.nUDJuliaBildfolgeBildzahl.Value = Bildzahl;
 		}
 
 		private void btnJuliaBildfolgeBildzahlReset_Click(object sender, EventArgs e)
 		{
-			this.nUDJuliaBildfolgeBildzahl.Value = new decimal(1);
+			this.nUDJuliaBildfolgeBildzahl.Value = 1;
 		}
 
 		private void btnJuliaBildfolgeBildnummerReset_Click(object sender, EventArgs e)
 		{
-			this.nUDJuliaBildfolgeBildnummer.Value = new decimal(1);
+			this.nUDJuliaBildfolgeBildnummer.Value = 1;
 		}
 
 		/// <summary>
@@ -522,18 +521,18 @@ namespace GALVARIO
 		{
 			if (Modus < 2)
 			{
-				this.nUDTPQuaternionA0.Value = new decimal(1);
-				this.nUDTPQuaternionA1.Value = new decimal(0);
-				this.nUDTPQuaternionA2.Value = new decimal(0);
-				this.nUDTPQuaternionA3.Value = new decimal(0);
-				this.nUDTPQuaternionFA0.Value = new decimal(1);
-				this.nUDTPQuaternionFA1.Value = new decimal(1);
-				this.nUDTPQuaternionFA2.Value = new decimal(1);
-				this.nUDTPQuaternionFA3.Value = new decimal(1);
-				this.nUDTPQuaternionPhiA0.Value = new decimal(0);
-				this.nUDTPQuaternionPhiA1.Value = new decimal(0);
-				this.nUDTPQuaternionPhiA2.Value = new decimal(0);
-				this.nUDTPQuaternionPhiA3.Value = new decimal(0);
+				this.nUDTPQuaternionA0.Value = 1;
+				this.nUDTPQuaternionA1.Value = 0;
+				this.nUDTPQuaternionA2.Value = 0;
+				this.nUDTPQuaternionA3.Value = 0;
+				this.nUDTPQuaternionFA0.Value = 1;
+				this.nUDTPQuaternionFA1.Value = 1;
+				this.nUDTPQuaternionFA2.Value = 1;
+				this.nUDTPQuaternionFA3.Value = 1;
+				this.nUDTPQuaternionPhiA0.Value = 0;
+				this.nUDTPQuaternionPhiA1.Value = 0;
+				this.nUDTPQuaternionPhiA2.Value = 0;
+				this.nUDTPQuaternionPhiA3.Value = 0;
 				this.chkBTPQuaternionA0Sin.Checked = false;
 				this.chkBTPQuaternionA1Sin.Checked = false;
 				this.chkBTPQuaternionA2Sin.Checked = false;
@@ -545,20 +544,20 @@ namespace GALVARIO
 			}
 			if (Modus != 1)
 			{
-				this.nUDTPQuaternionB0.Value = new decimal(0);
+				this.nUDTPQuaternionB0.Value = 0;
 				// The default B vector depends on intWert[65]. When it is 2, the 1 sits in the
 				// fourth component instead of the second.
-				this.nUDTPQuaternionB1.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? new decimal(0) : new decimal(1));
-				this.nUDTPQuaternionB2.Value = new decimal(0);
-				this.nUDTPQuaternionB3.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? new decimal(1) : new decimal(0));
-				this.nUDTPQuaternionFB0.Value = new decimal(1);
-				this.nUDTPQuaternionFB1.Value = new decimal(1);
-				this.nUDTPQuaternionFB2.Value = new decimal(1);
-				this.nUDTPQuaternionFB3.Value = new decimal(1);
-				this.nUDTPQuaternionPhiB0.Value = new decimal(0);
-				this.nUDTPQuaternionPhiB1.Value = new decimal(0);
-				this.nUDTPQuaternionPhiB2.Value = new decimal(0);
-				this.nUDTPQuaternionPhiB3.Value = new decimal(0);
+				this.nUDTPQuaternionB1.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? 0 : 1);
+				this.nUDTPQuaternionB2.Value = 0;
+				this.nUDTPQuaternionB3.Value = ((this.intWert[(int)eniW.GrpFormelIndex] == 2) ? 1 : 0);
+				this.nUDTPQuaternionFB0.Value = 1;
+				this.nUDTPQuaternionFB1.Value = 1;
+				this.nUDTPQuaternionFB2.Value = 1;
+				this.nUDTPQuaternionFB3.Value = 1;
+				this.nUDTPQuaternionPhiB0.Value = 0;
+				this.nUDTPQuaternionPhiB1.Value = 0;
+				this.nUDTPQuaternionPhiB2.Value = 0;
+				this.nUDTPQuaternionPhiB3.Value = 0;
 				this.chkBTPQuaternionB0Sin.Checked = false;
 				this.chkBTPQuaternionB1Sin.Checked = false;
 				this.chkBTPQuaternionB2Sin.Checked = false;
@@ -581,12 +580,12 @@ namespace GALVARIO
 				// step up. Example: 256 stepped down gives 255, 255 & 31 = 31 with bit 8 set, so
 				// the count halves to 128. Stepped up it gives 257, 257 & 31 = 1, so the count
 				// doubles to 512.
-				int num = (int)this.nUDTPOptionenAllgemeinIterationen.Value & 31;
-				if (num == 0)
+				int Rest = (int)this.nUDTPOptionenAllgemeinIterationen.Value & 31;
+				if (Rest == 0)
 				{
 					this.intWert[(int)eniW.TPOptionenIterationen] = (int)this.nUDTPOptionenAllgemeinIterationen.Value;
 				}
-				else if ((num & 8) > 0)
+				else if ((Rest & 8) > 0)
 				{
 					this.intWert[(int)eniW.TPOptionenIterationen] /= 2;
 				}
@@ -604,7 +603,7 @@ namespace GALVARIO
 				{
 					this.intWert[(int)eniW.TPOptionenIterationen] = cIteratMin;
 				}
-				this.nUDTPOptionenAllgemeinIterationen.Value = (decimal)this.intWert[(int)eniW.TPOptionenIterationen];
+				this.nUDTPOptionenAllgemeinIterationen.Value = this.intWert[(int)eniW.TPOptionenIterationen];
 			}
 		}
 
@@ -651,41 +650,41 @@ namespace GALVARIO
 		{
 			if (this.chkBtPErzeugungJuliamenge.Checked)
 			{
-				this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = new decimal(1);
-				this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = new decimal(1);
+				this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = 1;
+				this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = 1;
 				return;
 			}
-			this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = new decimal(1);
-			this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = new decimal(0);
+			this.nUDTPOptionenAllgemeinFolgenFaktorC.Value = 1;
+			this.nUDTPOptionenAllgemeinFolgenFaktorZ0.Value = 0;
 		}
 
 		private void nUDTPOptionenKernFarbstufen_ValueChanged(object sender, EventArgs e)
 		{
 			if ((int)this.nUDTPOptionenKernFarbstufen.Value != this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 			{
-				int num = (int)this.nUDTPOptionenKernFarbstufen.Value;
+				int Farbstufen = (int)this.nUDTPOptionenKernFarbstufen.Value;
 				// Any change doubles or halves the current number of colour steps instead of
 				// taking the entered value. The result stays within 1..4096. Example: 64 stepped
 				// to 65 becomes 128. Writing it back re-enters the handler, but there it matches
 				// and stops.
-				if (num > this.intWert[(int)eniW.TPOptionenKernFarbstufen])
+				if (Farbstufen > this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 				{
-					num = this.intWert[(int)eniW.TPOptionenKernFarbstufen] * 2;
+					Farbstufen = this.intWert[(int)eniW.TPOptionenKernFarbstufen] * 2;
 				}
-				else if (num < this.intWert[(int)eniW.TPOptionenKernFarbstufen])
+				else if (Farbstufen < this.intWert[(int)eniW.TPOptionenKernFarbstufen])
 				{
-					num = this.intWert[(int)eniW.TPOptionenKernFarbstufen] / 2;
+					Farbstufen = this.intWert[(int)eniW.TPOptionenKernFarbstufen] / 2;
 				}
-				if (num <= 0)
+				if (Farbstufen <= 0)
 				{
-					num = 1;
+					Farbstufen = 1;
 				}
-				if (num > cFarbenMax)
+				if (Farbstufen > cFarbenMax)
 				{
-					num = cFarbenMax;
+					Farbstufen = cFarbenMax;
 				}
-				this.intWert[(int)eniW.TPOptionenKernFarbstufen] = num;
-				this.nUDTPOptionenKernFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenKernFarbstufen];
+				this.intWert[(int)eniW.TPOptionenKernFarbstufen] = Farbstufen;
+				this.nUDTPOptionenKernFarbstufen.Value = this.intWert[(int)eniW.TPOptionenKernFarbstufen];
 			}
 		}
 
@@ -701,34 +700,34 @@ namespace GALVARIO
 		private void trBTPOptionenKernStartfarbe_ValueChanged(object sender, EventArgs e)
 		{
 			this.KernStartfarbe = this.trBTPOptionenKernStartfarbe.Value;
-			this.nUDTPOptionenKernStartfarbe.Value = (decimal)this.KernStartfarbe;
+			this.nUDTPOptionenKernStartfarbe.Value = this.KernStartfarbe;
 		}
 
 		private void nUDTPOptionenRandFarbstufen_ValueChanged(object sender, EventArgs e)
 		{
 			if ((int)this.nUDTPOptionenRandFarbstufen.Value != this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 			{
-				int num = (int)this.nUDTPOptionenRandFarbstufen.Value;
+				int Farbstufen = (int)this.nUDTPOptionenRandFarbstufen.Value;
 				// Same doubling and halving rule as for the core colour steps, kept within
 				// 1..4096.
-				if (num > this.intWert[(int)eniW.TPOptionenRandFarbstufen])
+				if (Farbstufen > this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 				{
-					num = this.intWert[(int)eniW.TPOptionenRandFarbstufen] * 2;
+					Farbstufen = this.intWert[(int)eniW.TPOptionenRandFarbstufen] * 2;
 				}
-				else if (num < this.intWert[(int)eniW.TPOptionenRandFarbstufen])
+				else if (Farbstufen < this.intWert[(int)eniW.TPOptionenRandFarbstufen])
 				{
-					num = this.intWert[(int)eniW.TPOptionenRandFarbstufen] / 2;
+					Farbstufen = this.intWert[(int)eniW.TPOptionenRandFarbstufen] / 2;
 				}
-				if (num <= 0)
+				if (Farbstufen <= 0)
 				{
-					num = 1;
+					Farbstufen = 1;
 				}
-				if (num > cFarbenMax)
+				if (Farbstufen > cFarbenMax)
 				{
-					num = cFarbenMax;
+					Farbstufen = cFarbenMax;
 				}
-				this.intWert[(int)eniW.TPOptionenRandFarbstufen] = num;
-				this.nUDTPOptionenRandFarbstufen.Value = (decimal)this.intWert[(int)eniW.TPOptionenRandFarbstufen];
+				this.intWert[(int)eniW.TPOptionenRandFarbstufen] = Farbstufen;
+				this.nUDTPOptionenRandFarbstufen.Value = this.intWert[(int)eniW.TPOptionenRandFarbstufen];
 			}
 		}
 

@@ -166,7 +166,7 @@ namespace GALVARIO
                 if (e.Button == MouseButtons.None)
                 {
                     #region --- keine Maustaste ---
-                    string Text = "Rand: ";
+                    string Hinweis = "Rand: ";
                     if (ModifierKeys == Keys.None)
                     {
                         if (!raRubberBand.IsEmpty)
@@ -194,26 +194,26 @@ namespace GALVARIO
 
                         if (raRubberBand.IsEmpty && !okVerschiebevektor)
                         {
-                            bool b = false;
-                            Text = "Rand: ";
+                            bool okKern = false;
+                            Hinweis = "Rand: ";
                             int x = picBild.PointToClient(MousePosition).X;
                             int y = picBild.PointToClient(MousePosition).Y;
                             if ((x > 0) && (x < picBild.Width) && (y > 0) && (y < picBild.Height))
                             {
-                                int k = Decode15BitColorToInt(this.bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
-                                b = k >= cFarbenMax;
-                                k %= cFarbenMax;
-                                if (b)
+                                int Stufe = Decode15BitColorToInt(this.bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
+                                okKern = Stufe >= cFarbenMax;
+                                Stufe %= cFarbenMax;
+                                if (okKern)
                                 {
-                                    Text = "Kern: ";
-                                    k = this.FarbeAusStartPlusStufe(0, k);
+                                    Hinweis = "Kern: ";
+                                    Stufe = this.FarbeAusStartPlusStufe(0, Stufe);
                                 }
                                 else
                                 {
-                                    k = this.FarbeAusStartPlusStufe(1, k);
+                                    Stufe = this.FarbeAusStartPlusStufe(1, Stufe);
                                 }
-                                Text += string.Format("{0,5}", k);
-                                toolTipM.SetToolTip(this.picBild, Text);
+                                Hinweis += string.Format("{0,5}", Stufe);
+                                toolTipM.SetToolTip(this.picBild, Hinweis);
                             }
                         }
                     }
@@ -227,8 +227,8 @@ namespace GALVARIO
                         Py = picBild.PointToClient(MousePosition).Y;
                         Kz.Re = raDAusschnitt.X + Px * raDAusschnitt.Width / raBild.Width;
                         Kz.Im = raDAusschnitt.Y + Py * raDAusschnitt.Height / raBild.Height;
-                        Text = "Juliakonstante:  \r\n" + "Re:  " + this.DoubleOhneNullen(Kz.Re) + "\r\n" + "Im:  " + this.DoubleOhneNullen(Kz.Im);
-                        toolTipM.SetToolTip(this.picBild, Text);
+                        Hinweis = "Juliakonstante:  \r\n" + "Re:  " + this.DoubleOhneNullen(Kz.Re) + "\r\n" + "Im:  " + this.DoubleOhneNullen(Kz.Im);
+                        toolTipM.SetToolTip(this.picBild, Hinweis);
                     }
                     #endregion
                 }
@@ -660,14 +660,14 @@ namespace GALVARIO
             try
             {
                 Strom = File.Open(Datei, FileMode.Open, FileAccess.Read);
-                BinaryFormatter binOut = new BinaryFormatter { Binder = new NurFelder() };
-                string[] strHilfe = (string[])binOut.Deserialize(Strom);
-                double[] dblHilfe = (double[])binOut.Deserialize(Strom);
-                int[] intHilfe = (int[])binOut.Deserialize(Strom);
-                CliffQuatA = (double[])binOut.Deserialize(Strom);
-                CliffQuatB = (double[])binOut.Deserialize(Strom);
-                int[] FarbeRand = (int[])binOut.Deserialize(Strom);
-                int[] FarbeKern = (int[])binOut.Deserialize(Strom);
+                BinaryFormatter Formatierer = new BinaryFormatter { Binder = new NurFelder() };
+                string[] strHilfe = (string[])Formatierer.Deserialize(Strom);
+                double[] dblHilfe = (double[])Formatierer.Deserialize(Strom);
+                int[] intHilfe = (int[])Formatierer.Deserialize(Strom);
+                CliffQuatA = (double[])Formatierer.Deserialize(Strom);
+                CliffQuatB = (double[])Formatierer.Deserialize(Strom);
+                int[] FarbeRand = (int[])Formatierer.Deserialize(Strom);
+                int[] FarbeKern = (int[])Formatierer.Deserialize(Strom);
                 Strom.Close();
                 for (int n = 0; n < cFarbenMax; n++)
                 {
@@ -735,17 +735,17 @@ namespace GALVARIO
                     try
                     {
                         Strom = File.Open(strGALVARIOFarbenDatei, FileMode.Open, FileAccess.Read);
-                        BinaryFormatter binOut = new BinaryFormatter { Binder = new NurFelder() };
+                        BinaryFormatter Formatierer = new BinaryFormatter { Binder = new NurFelder() };
                         if (okDatei)
                         {
-                            binOut.Deserialize(Strom);
-                            binOut.Deserialize(Strom);
-                            binOut.Deserialize(Strom);
-                            binOut.Deserialize(Strom);
-                            binOut.Deserialize(Strom);
+                            Formatierer.Deserialize(Strom);
+                            Formatierer.Deserialize(Strom);
+                            Formatierer.Deserialize(Strom);
+                            Formatierer.Deserialize(Strom);
+                            Formatierer.Deserialize(Strom);
                         }
-                        int[] intHilfeRand = (int[])binOut.Deserialize(Strom);
-                        int[] intHilfeKern = (int[])binOut.Deserialize(Strom);
+                        int[] intHilfeRand = (int[])Formatierer.Deserialize(Strom);
+                        int[] intHilfeKern = (int[])Formatierer.Deserialize(Strom);
                         Strom.Close();
                         if (chkBFarbenLadenRand.Checked)
                         {

@@ -195,12 +195,11 @@ namespace GALVARIO
         void HoehenlinieZeichnen(int y)
         {
             if (y < 0) { return; }
-            int Y = y;
             for (int x = 0; x < bmpGALVARIO.Width; x++)
             {
-                bmpGALVARIO.SetPixel(x, Y, ColorInvertieren(bmpGALVARIO.GetPixel(x, Y)));
+                bmpGALVARIO.SetPixel(x, y, ColorInvertieren(bmpGALVARIO.GetPixel(x, y)));
             }
-            picBild.Invalidate(new System.Drawing.Rectangle(0, Y, picBild.Width, 1));
+            picBild.Invalidate(new System.Drawing.Rectangle(0, y, picBild.Width, 1));
         }
 
         void nUDTPSeitenansichtHoehe_ValueChanged(object sender, System.EventArgs e)
@@ -237,10 +236,9 @@ namespace GALVARIO
             bmpGALVARIO = (System.Drawing.Bitmap)bmpGALVARIOKopie.Clone();
             picBild.Invalidate();
             int ActZ = 0;
-            double YSkal = (double)Bildbreite / System.Math.Sqrt(cFarbenMax);
+            double XSkal = (double)Bildbreite / System.Math.Sqrt(cFarbenMax);
             int Laufx = 0;
             SLFortschritt.Maximum = bmpGALVARIO.Height;
-            int XMax = bmpGALVARIOGrau.Width;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             SLFortschritt.Maximum = Bildhoehe;
             int x = (int)(nUDTPSeitenansichtBreite.Value);
@@ -256,7 +254,7 @@ namespace GALVARIO
                 {
                     ActFarbe = ColorInvertieren(ActFarbe);
                 }
-                SchnittBreite = (int)(System.Math.Sqrt(ActZ) * YSkal);
+                SchnittBreite = (int)(System.Math.Sqrt(ActZ) * XSkal);
                 for (Laufx = 0; Laufx < SchnittBreite; Laufx++)
                 {
                     bmpGALVARIO.SetPixel(Laufx, y, ActFarbe);
@@ -283,10 +281,9 @@ namespace GALVARIO
         void BreitenlinieZeichnen(int x)
         {
             if (x < 0) { return; }
-            int X = x;
             for (int y = 0; y < bmpGALVARIO.Height; y++)
             {
-                bmpGALVARIO.SetPixel(X, y, ColorInvertieren(bmpGALVARIO.GetPixel(X, y)));
+                bmpGALVARIO.SetPixel(x, y, ColorInvertieren(bmpGALVARIO.GetPixel(x, y)));
             }
             picBild.Invalidate(new System.Drawing.Rectangle(x, 0, 1, picBild.Height));
         }
@@ -360,8 +357,8 @@ namespace GALVARIO
                 cmbBFormeln.Items.RemoveAt(pfNr);
             }
             // Example: with 12 formulas before it, the slot is labelled "13. Plugin:  ".
-            string s = string.Format("{0,2}. Plugin:  ", pfNr + 1);
-            cmbBFormeln.Items.Add((object)s);
+            string Eintrag = string.Format("{0,2}. Plugin:  ", pfNr + 1);
+            cmbBFormeln.Items.Add(Eintrag);
             cmbBFormeln.SelectedIndex = pfNr;
         }
 
@@ -370,12 +367,12 @@ namespace GALVARIO
         /// </summary>
         int PluginFormelNr()
         {
-            int Fze = cmbBFormeln.Items.Count - 1;
-            if (cmbBFormeln.Items[Fze].ToString().IndexOf("Plugin") < 0)
+            int Index = cmbBFormeln.Items.Count - 1;
+            if (cmbBFormeln.Items[Index].ToString().IndexOf("Plugin") < 0)
             {
-                Fze = -1;
+                Index = -1;
             }
-            return Fze;
+            return Index;
         }
 
         void btnPluginSuche_Click(object sender, System.EventArgs e)
@@ -414,12 +411,12 @@ namespace GALVARIO
 
             Plugin newPlugin;
             System.IO.FileInfo Finfo;
-            foreach (string s1 in System.IO.Directory.GetFiles(Path))
+            foreach (string Datei in System.IO.Directory.GetFiles(Path))
             {
-                Finfo = new System.IO.FileInfo(s1);
+                Finfo = new System.IO.FileInfo(Datei);
                 if (Finfo.Extension.Equals(".dll"))
                 {
-                    newPlugin = new Plugin(s1);
+                    newPlugin = new Plugin(Datei);
                     if (newPlugin.Type == IxneNix.PluginType.Galvarioformel)
                     {
                         // FormelNr is the plugin's position in this list.
@@ -649,14 +646,14 @@ namespace GALVARIO
         System.Drawing.Color EncodeIntTo15BitColor(int Z)
         {
             Z = Z << 3;
-            int rot = Z & 255;
+            int blau = Z & 255;
             Z = Z >> 8;
             Z = Z << 3;
             int grün = Z & 255;
             Z = Z >> 8;
             Z = Z << 3;
-            int blau = Z & 255;
-            return System.Drawing.Color.FromArgb(blau, grün, rot);
+            int rot = Z & 255;
+            return System.Drawing.Color.FromArgb(rot, grün, blau);
         }
 
         /// <summary>
@@ -665,17 +662,15 @@ namespace GALVARIO
         /// </summary>
         private int Decode15BitColorToInt(int Z)
         {
-            int temp = Z;
-            int rot = temp & 255;
-            rot = rot >> 3;
-            int grün = temp & (255 << 8);
+            int blau = Z & 255;
+            blau = blau >> 3;
+            int grün = Z & (255 << 8);
             grün >>= (8 + 3);
             grün = grün << 5;
-            int blau = temp & (255 << 16);
-            blau = blau >> (16 + 3);
-            blau = blau << 10;
-            Z = blau | grün | rot;
-            return Z;
+            int rot = Z & (255 << 16);
+            rot = rot >> (16 + 3);
+            rot = rot << 10;
+            return rot | grün | blau;
         }
 
         void trBgrpFarbtabelleBereichBis_ValueChanged(object sender, System.EventArgs e)
@@ -732,17 +727,17 @@ namespace GALVARIO
         /// </summary>
         void FarbtabellenbereichBewegen(int R)
         {
-            int fsp = R * ((int)(nUDgrpFarbtabelleBereichBis.Value - nUDgrpFarbtabelleBereichVon.Value) + 1);
-            int neuei = (int)(nUDgrpFarbtabelleBereichBis.Value) + fsp;
-            int neueii = (int)(nUDgrpFarbtabelleBereichVon.Value) + fsp;
-            if (neuei >= cFarbenMax) { neuei = 4095; }
-            if (neueii >= cFarbenMax) { neueii = 4095; }
-            if (neuei < 0) { neuei = 0; }
-            if (neueii < 0) { neueii = 0; }
+            int Schritt = R * ((int)(nUDgrpFarbtabelleBereichBis.Value - nUDgrpFarbtabelleBereichVon.Value) + 1);
+            int neuesEnde = (int)(nUDgrpFarbtabelleBereichBis.Value) + Schritt;
+            int neuerStart = (int)(nUDgrpFarbtabelleBereichVon.Value) + Schritt;
+            if (neuesEnde >= cFarbenMax) { neuesEnde = 4095; }
+            if (neuerStart >= cFarbenMax) { neuerStart = 4095; }
+            if (neuesEnde < 0) { neuesEnde = 0; }
+            if (neuerStart < 0) { neuerStart = 0; }
             // Start is set before end. When moving up, the start can pass the old end, and its
             // handler then raises the end before it is set.
-            nUDgrpFarbtabelleBereichVon.Value = neueii;
-            nUDgrpFarbtabelleBereichBis.Value = neuei;
+            nUDgrpFarbtabelleBereichVon.Value = neuerStart;
+            nUDgrpFarbtabelleBereichBis.Value = neuesEnde;
         }
 
         /// <summary>
@@ -910,7 +905,7 @@ namespace GALVARIO
             MandelbrotInAusführung();
             okGALVARIOChanged = true;
             int Z = 0;
-            System.Drawing.Color temp = Hintergrundfarbe;
+            System.Drawing.Color Farbe = Hintergrundfarbe;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             // Each run gets a new number. If a newer run starts during DoEvents, the number no
             // longer matches GlobalRecursionCount and this older loop stops.
@@ -922,8 +917,8 @@ namespace GALVARIO
                 for (int y = 0; y < Bildhoehe; y++)
                 {
                     Z = Decode15BitColorToInt(bmpGALVARIOGrau.GetPixel(x, y).ToArgb());
-                    temp = FarbeAusStufe(Z);
-                    bmpGALVARIO.SetPixel(x, y, temp);
+                    Farbe = FarbeAusStufe(Z);
+                    bmpGALVARIO.SetPixel(x, y, Farbe);
                 }
                 // Repaint and stop checks run only every 10 columns to limit redraw cost.
                 if (x % 10 == 0)
@@ -953,48 +948,48 @@ namespace GALVARIO
         /// </summary>
         System.Drawing.Color FarbeAusStufe(int Z)
         {
-            bool okRand = false;
-            int SWA = 0;
-            System.Drawing.Color temp;
-            if (Z >= cFarbenMax) { okRand = true; } else { okRand = false; }
+            bool okKern = false;
+            int Index = 0;
+            System.Drawing.Color Farbe;
+            if (Z >= cFarbenMax) { okKern = true; } else { okKern = false; }
             Z = Z % cFarbenMax;
-            if (okRand)
+            if (okKern)
             {
                 if (okErzeugeKern)
                 {
                     // Index = start + Z*intWert[29]/4096, kept within 0..4095. Example:
                     // start 0, Z 2048 and intWert[29] 4096 give 2048.
-                    SWA = ((KernStartfarbe +
+                    Index = ((KernStartfarbe +
                         (int)(((double)(Z) * intWert[(int)eniW.TPOptionenKernFarbstufen]) / cFarbenMax) % cFarbenMax) % cFarbenMax);
-                    temp = System.Drawing.Color.FromArgb(KernFarben[SWA]);
+                    Farbe = System.Drawing.Color.FromArgb(KernFarben[Index]);
                 }
                 else
                 {
-                    temp = Hintergrundfarbe;
+                    Farbe = Hintergrundfarbe;
                 }
                 if (intWert[(int)eniW.GrpErzeugungokKernInvert] != 0)
                 {
-                    temp = ColorInvertieren(temp);
+                    Farbe = ColorInvertieren(Farbe);
                 }
             }
             else
             {
                 if (okErzeugeRand)
                 {
-                    SWA = ((RandStartfarbe +
+                    Index = ((RandStartfarbe +
                         (int)(((double)(Z) * intWert[(int)eniW.TPOptionenRandFarbstufen]) / cFarbenMax) % cFarbenMax) % cFarbenMax);
-                    temp = System.Drawing.Color.FromArgb(RandFarben[SWA]);
+                    Farbe = System.Drawing.Color.FromArgb(RandFarben[Index]);
                 }
                 else
                 {
-                    temp = Hintergrundfarbe;
+                    Farbe = Hintergrundfarbe;
                 }
                 if (intWert[(int)eniW.GrpErzeugungokRandInvert] != 0)
                 {
-                    temp = ColorInvertieren(temp);
+                    Farbe = ColorInvertieren(Farbe);
                 }
             }
-            return temp;
+            return Farbe;
         }
 
         /// <summary>
@@ -1002,9 +997,9 @@ namespace GALVARIO
         /// </summary>
         string LeseKennungAusBitmap(System.Drawing.Bitmap BMP)
         {
-            string Z = LeseTextAusBitmap(BMP, 0);
-            Z += LeseTextAusBitmap(BMP, 1);
-            return Z;
+            string Kennung = LeseTextAusBitmap(BMP, 0);
+            Kennung += LeseTextAusBitmap(BMP, 1);
+            return Kennung;
         }
 
         /// <summary>
@@ -1014,44 +1009,42 @@ namespace GALVARIO
         /// </summary>
         void SchreibeBilddatenInBitmap(System.Drawing.Bitmap BMP)
         {
-            string Z = Bildkennung.Substring(0, 7);
+            string Kennung = Bildkennung.Substring(0, 7);
             if (BMP == bmpGALVARIO)
             {
-                Z += Mandelkennung;
+                Kennung += Mandelkennung;
             }
             else
             {
-                Z += Juliakennung;
+                Kennung += Juliakennung;
             }
-            SchreibeTextInBitmap(BMP, Z.Substring(0, 5), 0);
-            SchreibeTextInBitmap(BMP, Z.Substring(5, 5), 1);
-            double b = 0;
+            SchreibeTextInBitmap(BMP, Kennung.Substring(0, 5), 0);
+            SchreibeTextInBitmap(BMP, Kennung.Substring(5, 5), 1);
             for (int i = 2; i < 8; i++)
             {
-                b = dblWert[i - 2];
-                SchreibeDoubleInBitmap(BMP, b, i);
+                SchreibeDoubleInBitmap(BMP, dblWert[i - 2], i);
             }
         }
 
         int LeseBilddatenAusBitmap(System.Drawing.Bitmap BMP)
         {
-            int Z = 0;
-            string z = LeseTextAusBitmap(BMP, 0);
-            z += LeseTextAusBitmap(BMP, 1);
+            int Bildart = 0;
+            string Kennung = LeseTextAusBitmap(BMP, 0);
+            Kennung += LeseTextAusBitmap(BMP, 1);
             // If the ID does not match, dblWert is left unchanged and 0 is returned. The Julia
             // checkbox below is still set from the current dblWert[0].
-            if (z.Substring(0, 7) == Bildkennung)
+            if (Kennung.Substring(0, 7) == Bildkennung)
             {
-                if (z.Substring(7) == Mandelkennung)
+                if (Kennung.Substring(7) == Mandelkennung)
                 {
-                    Z = 1;
+                    Bildart = 1;
                 }
-                if (z.Substring(7) == Juliakennung)
+                if (Kennung.Substring(7) == Juliakennung)
                 {
-                    Z = 2;
+                    Bildart = 2;
                 }
             }
-            if (Z > 0)
+            if (Bildart > 0)
             {
                 for (int i = 2; i < 8; i++)
                 {
@@ -1061,7 +1054,7 @@ namespace GALVARIO
             // dblWert[0] equal to 1 marks a Julia image.
             chkBtPErzeugungJuliamenge.Checked = dblWert[(int)enW.aktModus] == 1;
             FolgenFaktorReset();
-            return Z;
+            return Bildart;
         }
 
         /// <summary>
@@ -1073,8 +1066,7 @@ namespace GALVARIO
             S = S.Substring(0, 5); //max 5 Zeichen
             for (int i = 0; i < 5; i++)
             {
-                int tempX = (int)S[i];
-                BMP.SetPixel(5 * N + i, 0, EncodeIntTo15BitColor(tempX));
+                BMP.SetPixel(5 * N + i, 0, EncodeIntTo15BitColor(S[i]));
             }
         }
     }

@@ -44,9 +44,9 @@ namespace GALVARIO
 				if (intWert[(int)eniW.TPSpeichernDateienDaten] != 0)
 					using (Stream Strom = File.Create(Name + strMBDaten + strGALVARIODatenErweiterung))
 					{
-						BinaryFormatter binIn = new BinaryFormatter();
+						BinaryFormatter Formatierer = new BinaryFormatter();
 						foreach (object Daten in new object[] { strWert, dblWert, intWert, CliffQuatA, CliffQuatB, RandFarben, KernFarben })
-							binIn.Serialize(Strom, Daten);
+							Formatierer.Serialize(Strom, Daten);
 					}
 				okGALVARIOChanged = false;
 				SLSpeichern.Enabled = false;
@@ -122,9 +122,9 @@ namespace GALVARIO
 			{
 				using (Stream Strom = File.Create(Datei))
 				{
-					BinaryFormatter binIn = new BinaryFormatter();
-					binIn.Serialize(Strom, RandFarben);
-					binIn.Serialize(Strom, KernFarben);
+					BinaryFormatter Formatierer = new BinaryFormatter();
+					Formatierer.Serialize(Strom, RandFarben);
+					Formatierer.Serialize(Strom, KernFarben);
 				}
 			}
 			catch (Exception ex)

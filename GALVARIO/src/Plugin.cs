@@ -121,7 +121,7 @@ namespace GALVARIO
 		{
 			Assembly dll;
 			PluginType enumVarPluginType = PluginType.Unknown;	// Objekttyp standard
-			Type Type = null;								// Standardtyp bzw. kein gültiges Plugin
+			Type PluginTyp = null;								// Standardtyp bzw. kein gültiges Plugin
 
 			if (File.Exists(PluginFile) == false)			// kein gültiger Dateiname wird übergeben
 				return false;
@@ -146,7 +146,7 @@ namespace GALVARIO
 								{
 									enumVarPluginType = Attr.Type;	// Aufzählungstyp suchen
 								}
-								Type = PType;					// wir sind hier ja in einer Schleife, Type setzten
+								PluginTyp = PType;					// wir sind hier ja in einer Schleife, Type setzten
 							}
 						}
 					}
@@ -158,7 +158,7 @@ namespace GALVARIO
 				if (enumVarPluginType == PluginType.Unknown)	// entweder nicht gefunden oder Unknown bekommen
 					return false;
 
-				internalPlugin = Activator.CreateInstance(Type) as IGalvarioPlugin;	// zuweisen
+				internalPlugin = Activator.CreateInstance(PluginTyp) as IGalvarioPlugin;	// zuweisen
 				myType = enumVarPluginType;				// dito
 
 				dateiName = new FileInfo(myPath).Name;
