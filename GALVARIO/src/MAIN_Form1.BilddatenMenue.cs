@@ -592,7 +592,7 @@ namespace GALVARIO
 				PushAusschnitt();
 			// Zooming out uses the reciprocal of the image factor. A factor of 2 passes 0.5 to
 			// AusschnittAendern.
-			AusschnittAendern((float)1 / (float)nUDTPOptionenAllgemeinBildfaktor.Value);
+			AusschnittAendern(1 / (float)nUDTPOptionenAllgemeinBildfaktor.Value);
 			raDAusschnittAlt             = raDAusschnitt;
 			raDAusschnitt                = raDAusschnittNeu;
 			raDAusschnittNeu             = raDLeer;
