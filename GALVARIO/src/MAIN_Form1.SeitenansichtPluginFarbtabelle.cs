@@ -696,19 +696,19 @@ namespace GALVARIO
 
         void btngrpBFarbtabelleFortsetzungZurueck_Click(object sender, System.EventArgs e)
         {
-            btngrpFarbtabelleFortsetzung(-1);
+            FarbtabellenbereichFortsetzen(-1);
         }
 
         void btngrpFarbtabelleFortsetzungWeiter_Click(object sender, System.EventArgs e)
         {
-            btngrpFarbtabelleFortsetzung(1);
+            FarbtabellenbereichFortsetzen(1);
         }
 
         /// <summary>
         /// Stores the current range's colours, moves the range by its own width, then puts the
         /// stored colours into the new range.
         /// </summary>
-        void btngrpFarbtabelleFortsetzung(int Modus)
+        void FarbtabellenbereichFortsetzen(int Modus)
         {
             UebergebeBereichsfarbenAnFarbablage(
                 (int)(nUDgrpFarbtabelleBereichVon.Value),
